@@ -1,0 +1,1164 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraGauges.Core.Base;
+using DevExpress.XtraGauges.Core.Model;
+using System.Collections.Generic;
+using System.Media;
+using System.Speech.Synthesis;
+using System.Globalization;
+using DevExpress.XtraGauges.Core.Drawing;
+using System.Drawing;
+using System.Text;
+using DevExpress.XtraGauges.Core.Localization;
+
+namespace CalviVex
+{
+    public partial class AlertsForm : Form
+    {
+        void tm_Tick(object source, System.Timers.ElapsedEventArgs args)
+        {
+            if (!tm.Enabled)
+            {
+                return;
+            }
+
+            if (System.Threading.Monitor.TryEnter(_timerLock))
+            {
+                try
+                {
+                    if (_closing)
+                    {
+                        return;
+                    }
+
+                    DateTime now = DateTime.Now;
+
+                    if (now.Date != startDate.Date)
+                    {
+                        PrintLine(String.Concat(new string[]{String.Concat(String.Empty), now.Date.DayOfWeek.ToString(),
+                            String.Concat("LÉ"), now.Date.Month.ToString(),
+                            String.Concat("O"), now.Date.Day.ToString(),
+                            String.Concat(String.Empty), timeZone, 
+                            String.Concat(String.Empty)}));
+                        startDate = now.Date;
+                    }
+
+                    if (!GlobalProvider.GetLoaded())
+                    {
+                        return;
+                    }
+
+                    TimeSpan ts = DateTime.Now - lastConnA;
+                    bool isNearApiEventA = ts.TotalSeconds < 300;
+                    var st = QKConnect.GetConnectionState();
+                    var tempState = st;
+
+                    if (st != QKConnect.EQKConnectionState.Connected && isNearApiEventA)
+                    { 
+                        st = stateA;
+                    }
+
+                    if (st != lastStateA)
+                    {
+                        lastStateA = st;
+                    }
+
+                    bool isNewSock = sock <= 0;
+
+                    if (isNewSock)
+                    {
+                        gmt = GetGMT(Convert.ToDecimal(tickSize));
+                        sock = QKConnect.Create(site, 0, false, QKConnect.EQKTimeZoneType.Local, String.Concat(), 0, true);
+                        lastSockCreateDateTime = DateTime.Now;
+                    }
+
+                    var tempChannelState = QKConnect.GetChannelState(sock, 0);
+                    var rt = tempChannelState;
+                    if (rt != QKConnect.EQKChannelState.Ready && isNearApiEventA)
+                    {
+                        rt = stateB;
+                    }
+
+                    bool isAlertsTabEnabled = GlobalProvider.IsTabEnabledInSettings(rbIndex);
+
+                    bool isBackendEnabled = st == QKConnect.EQKConnectionState.Connected;
+
+                    bool isEnabled = isBackendEnabled && rt != QKConnect.EQKChannelState.Disabled && isAlertsTabEnabled;
+
+                    bool isReady = isEnabled && rt == QKConnect.EQKChannelState.Ready;
+
+                    if (!isReady)
+                    {
+                        TimeSpan ts2 = DateTime.Now - lastSockCreateDateTime;
+                        bool isOldSock = ts2.TotalMinutes >= 5d;
+                        if (isOldSock)
+                        { 
+                            if (rt == QKConnect.EQKChannelState.Pending)
+                            {
+                                rt = QKConnect.EQKChannelState.NotAvailable;
+                                isEnabled = false;
+                            }
+                        }                        
+                    }
+
+                    listenToAlerts = isAlertsTabEnabled && isEnabled;
+
+                    if (listenToAlerts != lastBackendStateA || isReady != lastBackendStateB)
+                    {
+                        if (listenToAlerts != lastBackendStateA)
+                        {
+                            GlobalProvider.NotifyTabState(rbIndex, listenToAlerts);
+                        }
+
+                        if (!isBackendEnabled)
+                        {
+                            PrintLine(String.Concat("Not connected"), Color.White, String.Concat(String.Empty));
+                        }
+                        else if (!isEnabled && isAlertsTabEnabled)
+                        {
+                            PrintLine(String.Concat("Data plugin disabled"), Color.White, String.Concat(String.Empty));
+                        }
+                        else if (isEnabled && !isReady)
+                        {
+                            PrintLine(String.Concat(String.Concat("Loading "), lblHeader.Text, String.Concat(" ...")), Color.White, String.Concat(String.Empty));
+                        }
+                        else if (isReady)
+                        {
+                            PrintLine(String.Concat(""), Color.White, String.Concat(String.Empty));
+                            chartTickInterval = 0;
+                        }
+
+                        lastBackendStateA = listenToAlerts;
+                        lastBackendStateB = isReady;
+                    }
+
+                    if (isNewSock)
+                    {
+                        DateTime startTime = TimeZoneInfo.ConvertTimeBySystemTimeZoneId(DateTime.Today, String.Concat());
+                        TimeSpan diffDateTime = startTime - DateTime.Now;
+                        bigGridHorizInterval = Math.Round(diffDateTime.TotalHours * 2) / 2;
+
+                        QKConnect.FindSignalAsOfTimeOASpec(sock, 0, 0, -1, startTime.Date.AddDays(-1).ToOADate(), 0);
+                        QKConnect.FindSignalAsOfTimeOASpec(sock, 0, 0, -1, 0, 0);
+                    }
+
+                    if (!listenToAlerts && rbName != String.Concat(String.Concat("-", "Ø")))
+                    {
+                        return;
+                    }
+
+                    if (!willExecuteEvenIfDisabled)
+                    {
+                        return;
+                    }
+
+                    if (rt != lastStateB)
+                    {
+                        lastStateB = rt;
+                    }
+
+                    if (lastStateB != QKConnect.EQKChannelState.Ready)
+                    {
+                        return;
+                    }
+
+                    if (tempState == QKConnect.EQKConnectionState.Connected && tempChannelState == QKConnect.EQKChannelState.Ready)
+                    {
+                        lastConnA = DateTime.Now;
+                        stateA = st;
+                        stateB = rt;
+                    }
+
+                    int tempMainSignal = mainSignal;
+                    double tempMainValue = mainValue;
+                    double tempMainValue2 = mainValue2;
+                    double tempMainValue3 = mainValue3;
+                    bool tempGo = go;
+                    bool tempGo2 = go2;
+                    double tempValueA = cachedValueA;
+
+                    bool playAlertSound2 = false;
+                    bool playAlertSound = false;
+                    bool playAlertSound3 = false;
+                    bool playAlertSound5 = false;
+                    bool playAlertSound4 = false;
+                    bool playTimerSound = false;
+                    bool timerStarted = false;
+
+                    QKConnect.FindSignalAsOfTimeOASpec(sock, 0, 0, -1, 0, 0);
+
+                    int index = QKConnect.FindSignalAsOfTimeOASpec(sock, 0, chartTickInterval, 1, 0, 0);
+
+                    var tempMainMessage = String.Concat();
+                    var tempMainColor = Color.White;
+
+                    bool showGo = false;
+                    bool showGoChanged = false;
+                    bool showGo2 = false;
+                    bool showGo2Changed = false;
+                    int progress = 0;
+                    bool progressChanged = false;
+                    int direction = 0;
+                    bool directionChanged = false;
+                    string valueText = String.Empty;
+                    bool valueTextChanged = false;
+                    string valueText2 = String.Empty;
+                    bool valueText2Changed = false;
+                    string message = String.Empty;
+                    bool messageChanged = false;
+                    bool counterFlag = false;
+                    int counter = 0;
+                    bool counterChanged = false;
+                    bool flag = false;
+                    bool flagChanged = false;
+                    bool flag2 = false;
+                    bool flag2Changed = false;
+                    int signal = 0;
+                    bool signalChanged = false;
+                    double level = 0d;
+                    bool levelChanged = false;
+                    double level2 = 0d;
+                    bool level2Changed = false;
+                    var tempPixelHashCode = displayPixelHashCode;
+                    var tempFlag2State = flag2State;
+                    bool rangeChanged = false;
+                    double rangeLow = 0d;
+                    double rangeHigh = 0d;
+                    bool level3Changed = false;
+                    double level3 = 0d;
+                    bool bringToFront = false;
+                    int matchedSignals = 0;
+                    bool selectBoard = false;
+
+                    while (index > 0 && !_closing)
+                    {
+                        double signalTimeOA = QKConnect.GetSignalTimeOASpec(sock, 0, chartTickInterval);
+                        int signalTimeNano = QKConnect.GetSignalTimeNano(sock, 0, chartTickInterval);
+                        DateTime signalTime = DateTime.FromOADate(signalTimeOA).Add(new TimeSpan(0, 0, 0, 0, signalTimeNano / 1000000));
+                        string field0 = QKConnect.GetSignalDataAsString(sock, 0, index, 0, String.Empty);
+                        string field1 = QKConnect.GetSignalDataAsString(sock, 0, index, 1, String.Empty);
+                        string field2 = QKConnect.GetSignalDataAsString(sock, 0, index, 2, String.Empty);
+                        string expectedChannel = String.Concat("Q");
+                        if (channelIndex > 0)
+                        {
+                            expectedChannel = (channelIndex + 1).ToString();
+                        }
+
+                        if (field0 == String.Empty && field1 == expectedChannel && field2 == timeZone)
+                        {
+                            matchedSignals++;
+                            string command = QKConnect.GetSignalDataAsString(sock, 0, index, 3, String.Empty);
+                            if (command == String.Empty || isReady)
+                            {
+                                if (command == String.Empty)
+                                {
+                                    bringToFront = true;
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    string side = QKConnect.GetSignalDataAsString(sock, 0, index, 4, String.Empty);
+                                    double price = QKConnect.GetSignalDataAsDouble(sock, 0, index, 5, 0d);
+                                    if (side == String.Empty)
+                                    {
+                                        tempMainSignal = 1;
+                                        tempMainValue = price;
+                                        tempMainMessage = String.Concat(String.Empty, tempMainValue.ToString(gmt));
+                                        tempMainColor = Color.FromArgb(153, 255, 204);
+                                        displayPixelHashCode = false;
+                                        lastSignalTime = signalTime;
+                                        referenceToClientTime = DateTime.MinValue;
+                                    }
+                                    else if (side == String.Empty)
+                                    {
+                                        tempMainSignal = -1;
+                                        tempMainValue = price;
+                                        tempMainMessage = String.Concat(String.Empty, tempMainValue.ToString(gmt));
+                                        tempMainColor = Color.FromArgb(255, 204, 204);
+                                        displayPixelHashCode = false;
+                                        lastSignalTime = signalTime;
+                                        referenceToClientTime = DateTime.MinValue;
+                                    }
+                                    else if (side == String.Empty || side == String.Empty)
+                                    {
+                                        tempMainSignal = 0;
+                                        tempMainValue = 0d;
+                                        tempMainMessage = String.Empty;
+                                        tempMainColor = Color.White;
+                                        displayPixelHashCode = side != String.Empty;
+                                        lastSignalTime = DateTime.MinValue;
+                                        if (showTimer)
+                                        {
+                                            valueText = String.Empty;
+                                            valueTextChanged = true;
+                                            cachedValueText = String.Empty;
+                                            tempMainValue2 = 0d;
+                                            valueText2 = String.Empty;
+                                            valueText2Changed = true;
+                                            cachedValueText2 = String.Empty;
+                                            tempMainValue3 = 0d;
+                                            showGo = false;
+                                            showGoChanged = true;
+                                            tempGo = showGo;
+                                            cachedGo = showGo;
+                                            showGo2 = false;
+                                            showGo2Changed = true;
+                                            tempGo2 = showGo2;
+                                            cachedGo2 = showGo2;
+                                            direction = 0;
+                                            directionChanged = true;
+                                            cachedDirection = direction;
+                                            referenceToClientLabelText = String.Empty;
+                                            referenceToClientTime = DateTime.MinValue;
+                                            referenceToClientLabelText2 = String.Empty;
+                                        }
+                                    }
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    string which = QKConnect.GetSignalDataAsString(sock, 0, index, 4, String.Empty);
+                                    bool value = QKConnect.GetSignalDataAsString(sock, 0, index, 5, String.Empty) == String.Empty;
+                                    if (which == String.Empty)
+                                    {
+                                        showGo = value;
+                                        showGoChanged = true;
+                                        tempGo = value;
+                                        cachedGo = tempGo;
+                                    }
+                                    else if (which == String.Empty)
+                                    {
+                                        showGo2 = value;
+                                        showGo2Changed = true;
+                                        tempGo2 = value;
+                                        cachedGo2 = tempGo2;
+                                    }
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    int percent = (int)Math.Round(QKConnect.GetSignalDataAsDouble(sock, 0, index, 4, 0d));
+                                    if (percent > 100)
+                                    {
+                                        percent = 100;
+                                    }
+                                    if (percent < 0)
+                                    {
+                                        percent = 0;
+                                    }
+                                    progress = percent;
+                                    progressChanged = true;
+                                    cachedProgress = progress;
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    string mark = QKConnect.GetSignalDataAsString(sock, 0, index, 4, String.Empty);
+                                    int count = (int)Math.Round(QKConnect.GetSignalDataAsDouble(sock, 0, index, 5, 0d));
+                                    if (count < 0)
+                                    {
+                                        count = 0;
+                                    }
+                                    counter = count;
+                                    counterFlag = mark == String.Concat("^");
+                                    counterChanged = true;
+                                    cachedCounter = counter;
+                                    cachedCounterFlag = counterFlag;
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    string dir = QKConnect.GetSignalDataAsString(sock, 0, index, 4, String.Empty);
+                                    direction = dir == String.Empty ? 1 : dir == String.Empty ? -1 : 0;
+                                    directionChanged = true;
+                                    cachedDirection = direction;
+                                    if (QKConnect.GetSignalDataAsString(sock, 0, index, 5, String.Empty) != String.Empty && QKConnect.GetSignalDataAsString(sock, 0, index, 6, String.Empty) != String.Empty)
+                                    {
+                                        showGo = QKConnect.GetSignalDataAsString(sock, 0, index, 5, String.Empty) == String.Empty;
+                                        showGoChanged = true;
+                                        tempGo = showGo;
+                                        cachedGo = showGo;
+                                        showGo2 = QKConnect.GetSignalDataAsString(sock, 0, index, 6, String.Empty) == String.Empty;
+                                        showGo2Changed = true;
+                                        tempGo2 = showGo2;
+                                        cachedGo2 = showGo2;
+                                    }
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    double firstValue = QKConnect.GetSignalDataAsDouble(sock, 0, index, 4, 0d);
+                                    if (firstValue > 0d)
+                                    {
+                                        valueText = firstValue.ToString(gmt);
+                                        valueTextChanged = true;
+                                        cachedValueText = valueText;
+                                    }
+                                    else
+                                    {
+                                        valueText = String.Empty;
+                                        valueTextChanged = true;
+                                        cachedValueText = String.Empty;
+                                    }
+                                    tempMainValue2 = firstValue;
+
+                                    if (QKConnect.GetSignalDataAsString(sock, 0, index, 5, String.Empty) != String.Empty)
+                                    {
+                                        tempMainSignal = 0;
+                                        tempMainValue = 0d;
+                                        tempMainMessage = String.Empty;
+                                        tempMainColor = Color.White;
+                                        displayPixelHashCode = false;
+                                        lastSignalTime = DateTime.MinValue;
+                                        referenceToClientTime = DateTime.MinValue;
+
+                                        double secondValue = QKConnect.GetSignalDataAsDouble(sock, 0, index, 5, 0d);
+                                        if (secondValue > 0d)
+                                        {
+                                            valueText2 = secondValue.ToString(gmt);
+                                            valueText2Changed = true;
+                                            cachedValueText2 = valueText2;
+                                        }
+                                        else
+                                        {
+                                            valueText2 = String.Empty;
+                                            valueText2Changed = true;
+                                            cachedValueText2 = String.Empty;
+                                        }
+                                        tempMainValue3 = secondValue;
+
+                                        showGo = QKConnect.GetSignalDataAsString(sock, 0, index, 6, String.Empty) == String.Empty;
+                                        showGoChanged = true;
+                                        tempGo = showGo;
+                                        cachedGo = showGo;
+                                        showGo2 = QKConnect.GetSignalDataAsString(sock, 0, index, 7, String.Empty) == String.Empty;
+                                        showGo2Changed = true;
+                                        tempGo2 = showGo2;
+                                        cachedGo2 = showGo2;
+                                        direction = showGo && !showGo2 ? 1 : showGo2 && !showGo ? -1 : 0;
+                                        directionChanged = true;
+                                        cachedDirection = direction;
+
+                                        string startText = QKConnect.GetSignalDataAsString(sock, 0, index, 8, String.Empty);
+                                        CultureInfo culture = new CultureInfo(String.Empty);
+                                        DateTime parsedTime;
+                                        if (!DateTime.TryParseExact(startText, String.Empty, culture, DateTimeStyles.AssumeUniversal, out parsedTime))
+                                        {
+                                            parsedTime = DateTime.MinValue;
+                                        }
+                                        DateTime startedAt = parsedTime > DateTime.MinValue ? parsedTime.ToLocalTime() : signalTime;
+                                        int seconds = QKConnect.GetSignalDataAsInt(sock, 0, index, 9, 0);
+                                        DateTime baseTime = WillReplayPreviousCandles ? startedAt : DateTime.Now;
+                                        referenceToClientTime = baseTime.AddSeconds((double)seconds);
+                                        playTimerSound = true;
+                                        lastSignalTime = signalTime;
+                                        timerStarted = true;
+                                        if (rbIndex != GlobalProvider.GetEnterIndex() && referenceToClient.SendTop)
+                                        {
+                                            selectBoard = true;
+                                        }
+                                    }
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    double secondValue = QKConnect.GetSignalDataAsDouble(sock, 0, index, 4, 0d);
+                                    if (secondValue > 0d)
+                                    {
+                                        valueText2 = secondValue.ToString(gmt);
+                                        valueText2Changed = true;
+                                        cachedValueText2 = valueText2;
+                                    }
+                                    else
+                                    {
+                                        valueText2 = String.Empty;
+                                        valueText2Changed = true;
+                                        cachedValueText2 = String.Empty;
+                                    }
+                                    tempMainValue3 = secondValue;
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    string signalText = QKConnect.GetSignalDataAsString(sock, 0, index, 4, String.Empty);
+                                    if (signalText == String.Empty)
+                                    {
+                                        signal = 1;
+                                    }
+                                    else if (signalText == String.Empty)
+                                    {
+                                        signal = -1;
+                                    }
+                                    else
+                                    {
+                                        signal = 0;
+                                    }
+                                    signalChanged = true;
+                                    cachedSignal = signal;
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    level = QKConnect.GetSignalDataAsDouble(sock, 0, index, 4, 0d);
+                                    levelChanged = true;
+                                    cachedLevel = level;
+                                    tempValueA = level;
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    level2 = QKConnect.GetSignalDataAsDouble(sock, 0, index, 4, 0d);
+                                    level2Changed = true;
+                                    cachedLevel2 = level2;
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    messageBuffer = String.Empty;
+                                    message = String.Empty;
+                                    messageChanged = true;
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    string soundName = QKConnect.GetSignalDataAsString(sock, 0, index, 4, String.Empty);
+                                    if (soundName == String.Empty)
+                                    {
+                                        playAlertSound = true;
+                                    }
+                                    else if (soundName == String.Empty)
+                                    {
+                                        playAlertSound2 = true;
+                                    }
+                                    else if (soundName == String.Empty)
+                                    {
+                                        playAlertSound3 = true;
+                                    }
+                                    else if (soundName == String.Empty)
+                                    {
+                                        playAlertSound4 = true;
+                                    }
+                                    else if (soundName == String.Empty)
+                                    {
+                                        playAlertSound5 = true;
+                                    }
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    messageBuffer = String.Empty;
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    string chunk = QKConnect.GetSignalDataAsString(sock, 0, index, 4, String.Empty);
+                                    if (chunk != String.Empty)
+                                    {
+                                        byte[] chunkBytes = Convert.FromBase64String(chunk);
+                                        string chunkText = Encoding.UTF8.GetString(chunkBytes);
+                                        messageBuffer = String.Concat(messageBuffer, chunkText);
+                                    }
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    message = messageBuffer;
+                                    messageChanged = true;
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    flag = QKConnect.GetSignalDataAsString(sock, 0, index, 4, String.Empty) == String.Empty;
+                                    flagChanged = true;
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    bool value = QKConnect.GetSignalDataAsString(sock, 0, index, 4, String.Empty) == String.Empty;
+                                    if (timeZone == String.Concat("-Ø"))
+                                    {
+                                        flag2 = value;
+                                        flag2Changed = true;
+                                    }
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    double low = QKConnect.GetSignalDataAsDouble(sock, 0, index, 4, 0d);
+                                    double high = QKConnect.GetSignalDataAsDouble(sock, 0, index, 5, 0d);
+                                    rangeChanged = true;
+                                    rangeLow = low;
+                                    rangeHigh = high;
+                                    cachedRangeLow = low;
+                                    cachedRangeHigh = high;
+                                }
+                                else if (command == String.Empty)
+                                {
+                                    double value = QKConnect.GetSignalDataAsDouble(sock, 0, index, 4, 0d);
+                                    level3Changed = true;
+                                    level3 = value;
+                                    cachedLevel3 = value;
+                                }
+                            }
+                        }
+
+                        chartTickInterval = index;
+                        index = QKConnect.FindSignalAsOfTimeOASpec(sock, 0, chartTickInterval, 1, 0, 0);
+                    }
+
+                    if (_closing)
+                    {
+                        return;
+                    }
+
+                    if (WillReplayPreviousCandles && matchedSignals > 0)
+                    { 
+                        playAlertSound = false;
+                        playAlertSound2 = false;
+                        playAlertSound3 = false;
+                        playAlertSound4 = false;
+                        playAlertSound5 = false;
+                        playTimerSound = false;
+                        WillReplayPreviousCandles = false;
+                    }
+
+                    var isPixelScaleChanged_alertsBoard = (displayPixelHashCode != tempPixelHashCode);
+                    if (displayPixelHashCode)
+                    {
+                        if (showGoChanged)
+                        {
+                            showGo = false;
+                        }
+
+                        if (showGo2Changed)
+                        {
+                            showGo2 = false;
+                        }
+
+                        if (valueTextChanged)
+                        {
+                            valueText = String.Empty;
+                        }
+
+                        if (valueText2Changed)
+                        {
+                            valueText2 = String.Empty;
+                        }
+
+                        if (progressChanged)
+                        {
+                            progress = 0;
+                        }
+
+                        if (directionChanged)
+                        {
+                            direction = 0;
+                        }
+
+                        if (signalChanged)
+                        {
+                            signal = 0;
+                        }
+
+                        if (levelChanged)
+                        {
+                            level = 0d;
+                        }
+
+                        if (level2Changed)
+                        {
+                            level2 = 0d;
+                        }
+
+                        if (counterChanged)
+                        {
+                            counter = 0;
+                            counterFlag = false;
+                        }
+
+                        if (rangeChanged)
+                        {
+                            rangeLow = 0d;
+                            rangeHigh = 0d;
+                        }
+
+                        if (level3Changed)
+                        {
+                            level3 = 0d;
+                        }
+
+                        cachedValueA = tempValueA;
+                    }
+                    else if (isPixelScaleChanged_alertsBoard)
+                    {
+                        if (!showGoChanged)
+                        {
+                            showGo = cachedGo;
+                        }
+
+                        if (!showGo2Changed)
+                        {
+                            showGo2 = cachedGo2;
+                        }
+
+                        if (!valueTextChanged)
+                        {
+                            valueText = cachedValueText;
+                        }
+
+                        if (!valueText2Changed)
+                        {
+                            valueText2 = cachedValueText2;
+                        }
+
+                        if (!progressChanged)
+                        {
+                            progress = cachedProgress;
+                        }
+
+                        if (!directionChanged)
+                        {
+                            direction = cachedDirection;
+                        }
+
+                        if (!signalChanged)
+                        {
+                            signal = cachedSignal;
+                        }
+
+                        if (!levelChanged)
+                        {
+                            level = cachedLevel;
+                        }
+
+                        if (!level2Changed)
+                        {
+                            level2 = cachedLevel2;
+                        }
+
+                        if (!counterChanged)
+                        {
+                            counter = cachedCounter;
+                            counterFlag = cachedCounterFlag;
+                        }
+
+                        if (!rangeChanged)
+                        {
+                            rangeLow = cachedRangeLow;
+                            rangeHigh = cachedRangeHigh;
+                        }
+
+                        if (!level3Changed)
+                        {
+                            level3 = cachedLevel3;
+                        }
+
+                        cachedValueA = tempValueA;
+
+                    }
+
+                    if (!tempMainMessage.Equals(String.Empty) || isPixelScaleChanged_alertsBoard)
+                    {
+                        PrintLine(tempMainMessage, tempMainColor, String.Concat());
+                    }
+
+                    if (showGoChanged || isPixelScaleChanged_alertsBoard)
+                    {
+                        SetGo(showGo);
+                    }
+
+                    if (showGo2Changed || isPixelScaleChanged_alertsBoard)
+                    {
+                        SetGo2(showGo2);
+                    }
+
+                    if (progressChanged || isPixelScaleChanged_alertsBoard)
+                    {
+                        SetProgress(progress);
+                    }
+
+                    if (directionChanged || isPixelScaleChanged_alertsBoard)
+                    {
+                        SetDirection(direction);
+                    }
+
+                    if (valueTextChanged || isPixelScaleChanged_alertsBoard)
+                    {
+                        SetValueText(valueText);
+                    }
+
+                    if (valueText2Changed || isPixelScaleChanged_alertsBoard)
+                    {
+                        SetValueText2(valueText2);
+                    }
+
+                    if (messageChanged)
+                    {
+                        SetMessage(message);
+                    }
+
+                    if (counterChanged || isPixelScaleChanged_alertsBoard)
+                    {
+                        SetCounter(counter, counterFlag);
+                    }
+
+                    if (signalChanged || isPixelScaleChanged_alertsBoard)
+                    {
+                        SetSignal(signal);
+                    }
+
+                    if (levelChanged || isPixelScaleChanged_alertsBoard)
+                    {
+                        SetLevel(level);
+                    }
+
+                    if (level2Changed || isPixelScaleChanged_alertsBoard)
+                    {
+                        SetLevel2(level2);
+                    }
+
+                    if (flagChanged)
+                    {
+                        SetFlag(flag);
+                    }
+
+                    if (flag2Changed && flag2 != tempFlag2State)
+                    {
+                        SetFlag2(flag2);
+                    }
+
+                    if (rangeChanged || isPixelScaleChanged_alertsBoard)
+                    {
+                        SetRange(rangeLow, rangeHigh);
+                    }
+
+                    if (level3Changed || isPixelScaleChanged_alertsBoard)
+                    {
+                        SetLevel3(level3);
+                    }
+
+                    if ((tempGo && !go) || (tempGo2 && !go2))
+                    {
+                        if (rbIndex != GlobalProvider.GetEnterIndex() && referenceToClient.SendTop && tempMainSignal != 0)
+                        {
+                            selectBoard = true;
+                        }
+                    }
+
+                    if (tempMainSignal != mainSignal || tempMainValue != mainValue)
+                    {
+                        if (tempMainSignal != 0 && tempMainValue > 0 && rbIndex != GlobalProvider.GetEnterIndex() && referenceToClient.SendTop && tempMainSignal != 0)
+                        {
+                            selectBoard = true;
+                        }
+                    }
+
+                    if (bringToFront && rbIndex != GlobalProvider.GetEnterIndex() && referenceToClient.SendTop)
+                    {
+                        selectBoard = true;
+                    }
+
+                    if (selectBoard)
+                    {
+                        GlobalProvider.SetIndex(rbIndex);
+                    }
+
+                    if (showTimer)
+                    {
+                        String stringTime4 = String.Concat();
+                        String stringTime5 = String.Concat();
+                        if (referenceToClientTime > DateTime.MinValue)
+                        {
+                            TimeSpan timeSpan4 = referenceToClientTime - DateTime.Now;
+                            
+                            var totalSecondsTimeDiff = (int)Math.Round(timeSpan4.TotalSeconds);
+
+                            if (totalSecondsTimeDiff >= 0)
+                            {
+                                var integerDivision = totalSecondsTimeDiff / 60;
+                                var remainder = totalSecondsTimeDiff - integerDivision * 60;
+                                stringTime4 = String.Concat();
+                                stringTime5 = String.Concat(integerDivision.ToString(String.Concat("PÙ")), String.Concat("Z"), remainder.ToString(String.Concat("PÙ")));
+                            }
+                            else
+                            {
+                                stringTime4 = String.Concat();
+                                stringTime5 = String.Concat();
+                            }
+                        }
+                        
+                        if (stringTime4 != referenceToClientLabelText || !stringTime5.Equals(referenceToClientLabelText2))
+                        {
+                            if (!displayPixelHashCode)
+                            {
+                                PrintLine(stringTime4, Color.White, stringTime5);
+                                referenceToClientLabelText = stringTime4;
+                                referenceToClientLabelText2 = stringTime5;
+                            }
+                            
+                        }
+                    }
+
+                    if (timerStarted)
+                    {
+                        TC();
+                    }
+
+                    if (tempMainSignal != mainSignal || tempMainValue != mainValue)
+                    {
+                        if (referenceToClient.Audio && CanPlaySound())
+                        {
+                            if (tempMainSignal > 0)
+                            {
+                                var tempText = String.Concat();
+                                var tempBool = true;
+                                var textValue = tempMainValue;
+
+                                sp.SpeakAsyncCancelAll();
+
+                                if (!tempText.Equals(String.Empty) && tempBool)
+                                {
+                                    PromptBuilder pb3 = new PromptBuilder(new CultureInfo(String.Concat()));
+
+                                    if (!tempText.Equals(String.Empty))
+                                    {
+                                        pb3.AppendText(tempText);
+                                    }
+
+                                    if (textValue > 0)
+                                    {
+                                        var tcRoundedValue = Math.Round(textValue / tickSize) * tickSize;
+                                        string tcString = tcRoundedValue.ToString(gmt);
+
+                                        if (tcString.EndsWith(String.Concat("N")))
+                                        {
+                                            tcString = tcString.Remove(tcString.IndexOf(String.Concat("N")));
+                                        }
+
+                                        if (tcString.Contains(String.Concat("N")))
+                                        {
+                                            tcString = tcString.Remove(tcString.IndexOf(String.Concat("N")), 1);
+                                        }
+
+                                        string tempValue4 = String.Concat();
+                                        while (!tcString.Equals(String.Empty))
+                                        {
+                                            if (tcString.Length > 2)
+                                            {
+                                                if (!tempValue4.Equals(String.Empty))
+                                                {
+                                                    tempValue4 = String.Concat("@", tempValue4);
+                                                }
+                                                tempValue4 = String.Concat(tcString.Substring(tcString.Length - 2, 2), tempValue4);
+                                                tcString = tcString.Substring(0, tcString.Length - 2);
+                                            }
+                                            else
+                                            {
+                                                if (!tempValue4.Equals(String.Empty))
+                                                {
+                                                    tempValue4 = String.Concat("@", tempValue4);
+                                                }
+                                                tempValue4 = String.Concat(tcString, tempValue4);
+                                                tcString = String.Empty;
+                                            }
+                                        }
+
+                                        tcString = tempValue4.Trim();
+
+                                        var otherString = tcString;
+
+                                        pb3.AppendTextWithHint(otherString, SayAs.NumberCardinal);
+                                    }
+
+                                    sp.SpeakAsync(pb3);
+                                }
+                            }
+                            else if (tempMainSignal < 0)
+                            {
+                                var tempText = String.Concat();
+                                var tempBool = true;
+                                var textValue = tempMainValue;
+
+                                sp.SpeakAsyncCancelAll();
+
+                                if (!tempText.Equals(String.Empty) && tempBool)
+                                {
+                                    PromptBuilder pb4 = new PromptBuilder(new CultureInfo(String.Concat()));
+
+                                    if (!tempText.Equals(String.Empty))
+                                    {
+                                        pb4.AppendText(tempText);
+                                    }
+
+                                    if (textValue > 0)
+                                    {
+                                        var tcRoundedValue = Math.Round(textValue / tickSize) * tickSize;
+                                        string tcString = tcRoundedValue.ToString(gmt);
+
+                                        if (tcString.EndsWith(String.Concat("N")))
+                                        {
+                                            tcString = tcString.Remove(tcString.IndexOf(String.Concat("N")));
+                                        }
+
+                                        if (tcString.Contains(String.Concat("N")))
+                                        {
+                                            tcString = tcString.Remove(tcString.IndexOf(String.Concat("N")), 1);
+                                        }
+
+                                        string tempValue5 = String.Concat();
+                                        while (!tcString.Equals(String.Empty))
+                                        {
+                                            if (tcString.Length > 2)
+                                            {
+                                                if (!tempValue5.Equals(String.Empty))
+                                                {
+                                                    tempValue5 = String.Concat("@", tempValue5);
+                                                }
+                                                tempValue5 = String.Concat(tcString.Substring(tcString.Length - 2, 2), tempValue5);
+                                                tcString = tcString.Substring(0, tcString.Length - 2);
+                                            }
+                                            else
+                                            {
+                                                if (!tempValue5.Equals(String.Empty))
+                                                {
+                                                    tempValue5 = String.Concat("@", tempValue5);
+                                                }
+                                                tempValue5 = String.Concat(tcString, tempValue5);
+                                                tcString = String.Empty;
+                                            }
+                                        }
+
+                                        tcString = tempValue5.Trim();
+
+                                        var otherString = tcString;
+
+                                        pb4.AppendTextWithHint(otherString, SayAs.NumberCardinal);
+                                    }
+
+                                    sp.SpeakAsync(pb4);
+
+                                }
+                            }
+                        }
+                        mainSignal = tempMainSignal;
+                        mainValue = tempMainValue;
+                    }
+
+                    if (tempMainValue2 != mainValue2 || tempMainValue3 != mainValue3)
+                    {
+                        if (referenceToClient.Audio && CanPlaySound())
+                        {
+                            willPlayTimerSound.Play();
+                        }
+
+                        mainValue2 = tempMainValue2;
+                        mainValue3 = tempMainValue3;
+                    }
+
+                    if ((tempGo && !go) || (tempGo2 && !go2))
+                    {
+                        if (referenceToClient.Audio && CanPlaySound())
+                        {
+                            timerWentOff.Play();
+                        }
+                        go = tempGo;
+                        go2 = tempGo2;
+                    }
+
+                    if (playAlertSound && referenceToClient.Audio && CanPlaySound())
+                    {
+                        alertSound.Play();
+                    }
+
+                    if (playAlertSound2 && referenceToClient.Audio && CanPlaySound())
+                    {
+                        alertSound2.Play();
+                    }
+
+                    if (playAlertSound3 && referenceToClient.Audio && CanPlaySound())
+                    {
+                        alertSound3.Play();
+                    }
+
+                    if (playAlertSound4 && referenceToClient.Audio && CanPlaySound())
+                    {
+                        alertSound4.Play();
+                    }
+
+                    if (playAlertSound5 && referenceToClient.Audio && CanPlaySound())
+                    {
+                        alertSound5.Play();
+                    }
+
+                    if (playTimerSound && referenceToClient.Audio && CanPlaySound())
+                    {
+                        timerSound.Play();
+                    }
+
+                    if (tempValueA != cachedValueA && tempValueA > 0)
+                    {
+                        if (referenceToClient.Audio && CanPlaySound())
+                        {
+                            sp.SpeakAsyncCancelAll();
+                            var tempText = String.Concat();
+                            var textValue = tempValueA;
+                            PromptBuilder pb3 = new PromptBuilder(new CultureInfo(String.Concat()));
+                            if (!tempText.Equals(String.Empty))
+                            {
+                                pb3.AppendText(tempText);
+                            }
+
+                            if (textValue > 0)
+                            {
+                                var tcRoundedValue = Math.Round(textValue / tickSize) * tickSize;
+                                string tcString = tcRoundedValue.ToString(gmt);
+
+                                if (tcString.EndsWith(String.Concat("N")))
+                                {
+                                    tcString = tcString.Remove(tcString.IndexOf(String.Concat("N")));
+                                }
+
+                                if (tcString.Contains(String.Concat("N")))
+                                {
+                                    tcString = tcString.Remove(tcString.IndexOf(String.Concat("N")), 1);
+                                }
+
+                                string tempValue6 = String.Concat();
+                                while (!tcString.Equals(String.Empty))
+                                {
+                                    if (tcString.Length > 2)
+                                    {
+                                        if (!tempValue6.Equals(String.Empty))
+                                        {
+                                            tempValue6 = String.Concat("@", tempValue6);
+                                        }
+                                        tempValue6 = String.Concat(tcString.Substring(tcString.Length - 2, 2), tempValue6);
+                                        tcString = tcString.Substring(0, tcString.Length - 2);
+                                    }
+                                    else
+                                    {
+                                        if (!tempValue6.Equals(String.Empty))
+                                        {
+                                            tempValue6 = String.Concat("@", tempValue6);
+                                        }
+                                        tempValue6 = String.Concat(tcString, tempValue6);
+                                        tcString = String.Empty;
+                                    }
+                                }
+
+                                tcString = tempValue6.Trim();
+
+                                var otherString = tcString;
+
+                                pb3.AppendTextWithHint(otherString, SayAs.NumberCardinal);
+                            }
+
+                            sp.SpeakAsync(pb3);
+                        }
+
+                        cachedValueA = tempValueA;
+                    }
+
+                    if (!referenceToClient.Equals(referenceToClientClone))
+                    {
+                        String settingsName = String.Concat(String.Concat(), rbName, String.Concat());
+                        referenceToClient.Serialize(settingsName);
+
+                        referenceToClientClone = referenceToClient.Clone();
+                    }
+
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(String.Concat(String.Concat("ERR: "), ex.Message));
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(_timerLock);
+                }
+            }
+        }
+    }
+}

@@ -17,16 +17,16 @@ namespace CalviVex
     {
         void tm_Tick(object source, System.Timers.ElapsedEventArgs args)
         {
-            if (!tm.Enabled)
+            if (!oTimer.Enabled)
             {
                 return;
             }
 
-            if (System.Threading.Monitor.TryEnter(_timerLock))
+            if (System.Threading.Monitor.TryEnter(streamLock))
             {
                 try
                 {
-                    if (_closing)
+                    if (isClosing)
                     {
                         return;
                     }
@@ -35,40 +35,40 @@ namespace CalviVex
 
                     if (now.Date != startDate.Date)
                     {
-                        PrintLine(String.Concat(new string[]{String.Concat(String.Empty), now.Date.DayOfWeek.ToString(),
+                        SetString(String.Concat(new string[]{String.Concat(String.Empty), now.Date.DayOfWeek.ToString(),
                             String.Concat("LÉ"), now.Date.Month.ToString(),
                             String.Concat("O"), now.Date.Day.ToString(),
-                            String.Concat(String.Empty), timeZone, 
+                            String.Concat(String.Empty), qtsRootName, 
                             String.Concat(String.Empty)}));
                         startDate = now.Date;
                     }
 
-                    if (!GlobalProvider.GetLoaded())
+                    if (!mainForm.GetLoaded())
                     {
                         return;
                     }
 
-                    TimeSpan ts = DateTime.Now - lastConnA;
+                    TimeSpan ts = DateTime.Now - ooConnTime;
                     bool isNearApiEventA = ts.TotalSeconds < 300;
                     var st = QKConnect.GetConnectionState();
                     var tempState = st;
 
                     if (st != QKConnect.EQKConnectionState.Connected && isNearApiEventA)
                     { 
-                        st = stateA;
+                        st = qKConnectionState;
                     }
 
-                    if (st != lastStateA)
+                    if (st != dxConnectionState)
                     {
-                        lastStateA = st;
+                        dxConnectionState = st;
                     }
 
                     bool isNewSock = sock <= 0;
 
                     if (isNewSock)
                     {
-                        gmt = GetGMT(Convert.ToDecimal(tickSize));
-                        sock = QKConnect.Create(site, 0, false, QKConnect.EQKTimeZoneType.Local, String.Concat(), 0, true);
+                        tickFormat = GetGMT(Convert.ToDecimal(tickSize));
+                        sock = QKConnect.Create(qtsChanName, 0, false, QKConnect.EQKTimeZoneType.Local, String.Concat(), 0, true);
                         lastSockCreateDateTime = DateTime.Now;
                     }
 
@@ -76,10 +76,10 @@ namespace CalviVex
                     var rt = tempChannelState;
                     if (rt != QKConnect.EQKChannelState.Ready && isNearApiEventA)
                     {
-                        rt = stateB;
+                        rt = qKChannelState;
                     }
 
-                    bool isAlertsTabEnabled = GlobalProvider.IsTabEnabledInSettings(rbIndex);
+                    bool isAlertsTabEnabled = mainForm.IsTabEnabledInSettings(AlertTabIndex);
 
                     bool isBackendEnabled = st == QKConnect.EQKConnectionState.Connected;
 
@@ -107,24 +107,24 @@ namespace CalviVex
                     {
                         if (listenToAlerts != lastBackendStateA)
                         {
-                            GlobalProvider.NotifyTabState(rbIndex, listenToAlerts);
+                            mainForm.NotifyTabState(AlertTabIndex, listenToAlerts);
                         }
 
                         if (!isBackendEnabled)
                         {
-                            PrintLine(String.Concat("Not connected"), Color.White, String.Concat(String.Empty));
+                            SetSpeedCurveChart(String.Concat("Not connected"), Color.White, String.Concat(String.Empty));
                         }
                         else if (!isEnabled && isAlertsTabEnabled)
                         {
-                            PrintLine(String.Concat("Data plugin disabled"), Color.White, String.Concat(String.Empty));
+                            SetSpeedCurveChart(String.Concat("Data plugin disabled"), Color.White, String.Concat(String.Empty));
                         }
                         else if (isEnabled && !isReady)
                         {
-                            PrintLine(String.Concat(String.Concat("Loading "), lblHeader.Text, String.Concat(" ...")), Color.White, String.Concat(String.Empty));
+                            SetSpeedCurveChart(String.Concat(String.Concat("Loading "), lbALert.Text, String.Concat(" ...")), Color.White, String.Concat(String.Empty));
                         }
                         else if (isReady)
                         {
-                            PrintLine(String.Concat(""), Color.White, String.Concat(String.Empty));
+                            SetSpeedCurveChart(String.Concat(""), Color.White, String.Concat(String.Empty));
                             chartTickInterval = 0;
                         }
 
@@ -142,31 +142,31 @@ namespace CalviVex
                         QKConnect.FindSignalAsOfTimeOASpec(sock, 0, 0, -1, 0, 0);
                     }
 
-                    if (!listenToAlerts && rbName != String.Concat(String.Concat("-", "Ø")))
+                    if (!listenToAlerts && tabName != String.Concat(String.Concat("-", "Ø")))
                     {
                         return;
                     }
 
-                    if (!willExecuteEvenIfDisabled)
+                    if (!backFromDataExchange)
                     {
                         return;
                     }
 
-                    if (rt != lastStateB)
+                    if (rt != dxChannelState)
                     {
-                        lastStateB = rt;
+                        dxChannelState = rt;
                     }
 
-                    if (lastStateB != QKConnect.EQKChannelState.Ready)
+                    if (dxChannelState != QKConnect.EQKChannelState.Ready)
                     {
                         return;
                     }
 
                     if (tempState == QKConnect.EQKConnectionState.Connected && tempChannelState == QKConnect.EQKChannelState.Ready)
                     {
-                        lastConnA = DateTime.Now;
-                        stateA = st;
-                        stateB = rt;
+                        ooConnTime = DateTime.Now;
+                        qKConnectionState = st;
+                        qKChannelState = rt;
                     }
 
                     int tempMainSignal = mainSignal;
@@ -220,7 +220,7 @@ namespace CalviVex
                     double level2 = 0d;
                     bool level2Changed = false;
                     var tempPixelHashCode = displayPixelHashCode;
-                    var tempFlag2State = flag2State;
+                    var tempFlag2State = isM1Enabled;
                     bool rangeChanged = false;
                     double rangeLow = 0d;
                     double rangeHigh = 0d;
@@ -230,7 +230,7 @@ namespace CalviVex
                     int matchedSignals = 0;
                     bool selectBoard = false;
 
-                    while (index > 0 && !_closing)
+                    while (index > 0 && !isClosing)
                     {
                         double signalTimeOA = QKConnect.GetSignalTimeOASpec(sock, 0, chartTickInterval);
                         int signalTimeNano = QKConnect.GetSignalTimeNano(sock, 0, chartTickInterval);
@@ -239,12 +239,12 @@ namespace CalviVex
                         string field1 = QKConnect.GetSignalDataAsString(sock, 0, index, 1, String.Empty);
                         string field2 = QKConnect.GetSignalDataAsString(sock, 0, index, 2, String.Empty);
                         string expectedChannel = String.Concat("Q");
-                        if (channelIndex > 0)
+                        if (testChannel > 0)
                         {
-                            expectedChannel = (channelIndex + 1).ToString();
+                            expectedChannel = (testChannel + 1).ToString();
                         }
 
-                        if (field0 == String.Empty && field1 == expectedChannel && field2 == timeZone)
+                        if (field0 == String.Empty && field1 == expectedChannel && field2 == qtsRootName)
                         {
                             matchedSignals++;
                             string command = QKConnect.GetSignalDataAsString(sock, 0, index, 3, String.Empty);
@@ -262,7 +262,7 @@ namespace CalviVex
                                     {
                                         tempMainSignal = 1;
                                         tempMainValue = price;
-                                        tempMainMessage = String.Concat(String.Empty, tempMainValue.ToString(gmt));
+                                        tempMainMessage = String.Concat(String.Empty, tempMainValue.ToString(tickFormat));
                                         tempMainColor = Color.FromArgb(153, 255, 204);
                                         displayPixelHashCode = false;
                                         lastSignalTime = signalTime;
@@ -272,7 +272,7 @@ namespace CalviVex
                                     {
                                         tempMainSignal = -1;
                                         tempMainValue = price;
-                                        tempMainMessage = String.Concat(String.Empty, tempMainValue.ToString(gmt));
+                                        tempMainMessage = String.Concat(String.Empty, tempMainValue.ToString(tickFormat));
                                         tempMainColor = Color.FromArgb(255, 204, 204);
                                         displayPixelHashCode = false;
                                         lastSignalTime = signalTime;
@@ -384,7 +384,7 @@ namespace CalviVex
                                     double firstValue = QKConnect.GetSignalDataAsDouble(sock, 0, index, 4, 0d);
                                     if (firstValue > 0d)
                                     {
-                                        valueText = firstValue.ToString(gmt);
+                                        valueText = firstValue.ToString(tickFormat);
                                         valueTextChanged = true;
                                         cachedValueText = valueText;
                                     }
@@ -409,7 +409,7 @@ namespace CalviVex
                                         double secondValue = QKConnect.GetSignalDataAsDouble(sock, 0, index, 5, 0d);
                                         if (secondValue > 0d)
                                         {
-                                            valueText2 = secondValue.ToString(gmt);
+                                            valueText2 = secondValue.ToString(tickFormat);
                                             valueText2Changed = true;
                                             cachedValueText2 = valueText2;
                                         }
@@ -442,12 +442,12 @@ namespace CalviVex
                                         }
                                         DateTime startedAt = parsedTime > DateTime.MinValue ? parsedTime.ToLocalTime() : signalTime;
                                         int seconds = QKConnect.GetSignalDataAsInt(sock, 0, index, 9, 0);
-                                        DateTime baseTime = WillReplayPreviousCandles ? startedAt : DateTime.Now;
+                                        DateTime baseTime = dataExchangeNow ? startedAt : DateTime.Now;
                                         referenceToClientTime = baseTime.AddSeconds((double)seconds);
                                         playTimerSound = true;
                                         lastSignalTime = signalTime;
                                         timerStarted = true;
-                                        if (rbIndex != GlobalProvider.GetEnterIndex() && referenceToClient.SendTop)
+                                        if (AlertTabIndex != mainForm.GetEnterIndex() && settings.SendTop)
                                         {
                                             selectBoard = true;
                                         }
@@ -458,7 +458,7 @@ namespace CalviVex
                                     double secondValue = QKConnect.GetSignalDataAsDouble(sock, 0, index, 4, 0d);
                                     if (secondValue > 0d)
                                     {
-                                        valueText2 = secondValue.ToString(gmt);
+                                        valueText2 = secondValue.ToString(tickFormat);
                                         valueText2Changed = true;
                                         cachedValueText2 = valueText2;
                                     }
@@ -558,7 +558,7 @@ namespace CalviVex
                                 else if (command == String.Empty)
                                 {
                                     bool value = QKConnect.GetSignalDataAsString(sock, 0, index, 4, String.Empty) == String.Empty;
-                                    if (timeZone == String.Concat("-Ø"))
+                                    if (qtsRootName == String.Concat("-Ø"))
                                     {
                                         flag2 = value;
                                         flag2Changed = true;
@@ -588,12 +588,12 @@ namespace CalviVex
                         index = QKConnect.FindSignalAsOfTimeOASpec(sock, 0, chartTickInterval, 1, 0, 0);
                     }
 
-                    if (_closing)
+                    if (isClosing)
                     {
                         return;
                     }
 
-                    if (WillReplayPreviousCandles && matchedSignals > 0)
+                    if (dataExchangeNow && matchedSignals > 0)
                     { 
                         playAlertSound = false;
                         playAlertSound2 = false;
@@ -601,7 +601,7 @@ namespace CalviVex
                         playAlertSound4 = false;
                         playAlertSound5 = false;
                         playTimerSound = false;
-                        WillReplayPreviousCandles = false;
+                        dataExchangeNow = false;
                     }
 
                     var isPixelScaleChanged_alertsBoard = (displayPixelHashCode != tempPixelHashCode);
@@ -741,87 +741,87 @@ namespace CalviVex
 
                     if (!tempMainMessage.Equals(String.Empty) || isPixelScaleChanged_alertsBoard)
                     {
-                        PrintLine(tempMainMessage, tempMainColor, String.Concat());
+                        SetSpeedCurveChart(tempMainMessage, tempMainColor, String.Concat());
                     }
 
                     if (showGoChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        SetGo(showGo);
+                        PenaltyVisible(showGo);
                     }
 
                     if (showGo2Changed || isPixelScaleChanged_alertsBoard)
                     {
-                        SetGo2(showGo2);
+                        CabinetLightVisible(showGo2);
                     }
 
                     if (progressChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        SetProgress(progress);
+                        SetGauge(progress);
                     }
 
                     if (directionChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        SetDirection(direction);
+                        SetLimitOrientation(direction);
                     }
 
                     if (valueTextChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        SetValueText(valueText);
+                        StatusColorSet(valueText);
                     }
 
                     if (valueText2Changed || isPixelScaleChanged_alertsBoard)
                     {
-                        SetValueText2(valueText2);
+                        SetRegimeText(valueText2);
                     }
 
                     if (messageChanged)
                     {
-                        SetMessage(message);
+                        SetAlertText(message);
                     }
 
                     if (counterChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        SetCounter(counter, counterFlag);
+                        SetLabel(counter, counterFlag);
                     }
 
                     if (signalChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        SetSignal(signal);
+                        SetAlertPicture(signal);
                     }
 
                     if (levelChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        SetLevel(level);
+                        SetLimitSpeed(level);
                     }
 
                     if (level2Changed || isPixelScaleChanged_alertsBoard)
                     {
-                        SetLevel2(level2);
+                        SetLimitSpeedLimit(level2);
                     }
 
                     if (flagChanged)
                     {
-                        SetFlag(flag);
+                        SetMeetingButtonVisible(flag);
                     }
 
                     if (flag2Changed && flag2 != tempFlag2State)
                     {
-                        SetFlag2(flag2);
+                        ApplyM1State(flag2);
                     }
 
                     if (rangeChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        SetRange(rangeLow, rangeHigh);
+                        SetTraction(rangeLow, rangeHigh);
                     }
 
                     if (level3Changed || isPixelScaleChanged_alertsBoard)
                     {
-                        SetLevel3(level3);
+                        SetOpen(level3);
                     }
 
                     if ((tempGo && !go) || (tempGo2 && !go2))
                     {
-                        if (rbIndex != GlobalProvider.GetEnterIndex() && referenceToClient.SendTop && tempMainSignal != 0)
+                        if (AlertTabIndex != mainForm.GetEnterIndex() && settings.SendTop && tempMainSignal != 0)
                         {
                             selectBoard = true;
                         }
@@ -829,20 +829,20 @@ namespace CalviVex
 
                     if (tempMainSignal != mainSignal || tempMainValue != mainValue)
                     {
-                        if (tempMainSignal != 0 && tempMainValue > 0 && rbIndex != GlobalProvider.GetEnterIndex() && referenceToClient.SendTop && tempMainSignal != 0)
+                        if (tempMainSignal != 0 && tempMainValue > 0 && AlertTabIndex != mainForm.GetEnterIndex() && settings.SendTop && tempMainSignal != 0)
                         {
                             selectBoard = true;
                         }
                     }
 
-                    if (bringToFront && rbIndex != GlobalProvider.GetEnterIndex() && referenceToClient.SendTop)
+                    if (bringToFront && AlertTabIndex != mainForm.GetEnterIndex() && settings.SendTop)
                     {
                         selectBoard = true;
                     }
 
                     if (selectBoard)
                     {
-                        GlobalProvider.SetIndex(rbIndex);
+                        mainForm.SetIndex(AlertTabIndex);
                     }
 
                     if (showTimer)
@@ -873,7 +873,7 @@ namespace CalviVex
                         {
                             if (!displayPixelHashCode)
                             {
-                                PrintLine(stringTime4, Color.White, stringTime5);
+                                SetSpeedCurveChart(stringTime4, Color.White, stringTime5);
                                 referenceToClientLabelText = stringTime4;
                                 referenceToClientLabelText2 = stringTime5;
                             }
@@ -883,12 +883,12 @@ namespace CalviVex
 
                     if (timerStarted)
                     {
-                        TC();
+                        BCPUpdateLimit();
                     }
 
                     if (tempMainSignal != mainSignal || tempMainValue != mainValue)
                     {
-                        if (referenceToClient.Audio && CanPlaySound())
+                        if (settings.Audio && IsVisibleNow())
                         {
                             if (tempMainSignal > 0)
                             {
@@ -896,7 +896,7 @@ namespace CalviVex
                                 var tempBool = true;
                                 var textValue = tempMainValue;
 
-                                sp.SpeakAsyncCancelAll();
+                                synth.SpeakAsyncCancelAll();
 
                                 if (!tempText.Equals(String.Empty) && tempBool)
                                 {
@@ -910,7 +910,7 @@ namespace CalviVex
                                     if (textValue > 0)
                                     {
                                         var tcRoundedValue = Math.Round(textValue / tickSize) * tickSize;
-                                        string tcString = tcRoundedValue.ToString(gmt);
+                                        string tcString = tcRoundedValue.ToString(tickFormat);
 
                                         if (tcString.EndsWith(String.Concat("N")))
                                         {
@@ -952,7 +952,7 @@ namespace CalviVex
                                         pb3.AppendTextWithHint(otherString, SayAs.NumberCardinal);
                                     }
 
-                                    sp.SpeakAsync(pb3);
+                                    synth.SpeakAsync(pb3);
                                 }
                             }
                             else if (tempMainSignal < 0)
@@ -961,7 +961,7 @@ namespace CalviVex
                                 var tempBool = true;
                                 var textValue = tempMainValue;
 
-                                sp.SpeakAsyncCancelAll();
+                                synth.SpeakAsyncCancelAll();
 
                                 if (!tempText.Equals(String.Empty) && tempBool)
                                 {
@@ -975,7 +975,7 @@ namespace CalviVex
                                     if (textValue > 0)
                                     {
                                         var tcRoundedValue = Math.Round(textValue / tickSize) * tickSize;
-                                        string tcString = tcRoundedValue.ToString(gmt);
+                                        string tcString = tcRoundedValue.ToString(tickFormat);
 
                                         if (tcString.EndsWith(String.Concat("N")))
                                         {
@@ -1017,7 +1017,7 @@ namespace CalviVex
                                         pb4.AppendTextWithHint(otherString, SayAs.NumberCardinal);
                                     }
 
-                                    sp.SpeakAsync(pb4);
+                                    synth.SpeakAsync(pb4);
 
                                 }
                             }
@@ -1028,9 +1028,9 @@ namespace CalviVex
 
                     if (tempMainValue2 != mainValue2 || tempMainValue3 != mainValue3)
                     {
-                        if (referenceToClient.Audio && CanPlaySound())
+                        if (settings.Audio && IsVisibleNow())
                         {
-                            willPlayTimerSound.Play();
+                            countdownSound.Play();
                         }
 
                         mainValue2 = tempMainValue2;
@@ -1039,49 +1039,49 @@ namespace CalviVex
 
                     if ((tempGo && !go) || (tempGo2 && !go2))
                     {
-                        if (referenceToClient.Audio && CanPlaySound())
+                        if (settings.Audio && IsVisibleNow())
                         {
-                            timerWentOff.Play();
+                            clapSound.Play();
                         }
                         go = tempGo;
                         go2 = tempGo2;
                     }
 
-                    if (playAlertSound && referenceToClient.Audio && CanPlaySound())
+                    if (playAlertSound && settings.Audio && IsVisibleNow())
                     {
-                        alertSound.Play();
+                        dingSound.Play();
                     }
 
-                    if (playAlertSound2 && referenceToClient.Audio && CanPlaySound())
+                    if (playAlertSound2 && settings.Audio && IsVisibleNow())
                     {
-                        alertSound2.Play();
+                        dynamicRangeSound.Play();
                     }
 
-                    if (playAlertSound3 && referenceToClient.Audio && CanPlaySound())
+                    if (playAlertSound3 && settings.Audio && IsVisibleNow())
                     {
-                        alertSound3.Play();
+                        momentumLongSound.Play();
                     }
 
-                    if (playAlertSound4 && referenceToClient.Audio && CanPlaySound())
+                    if (playAlertSound4 && settings.Audio && IsVisibleNow())
                     {
-                        alertSound4.Play();
+                        momentumShortSound.Play();
                     }
 
-                    if (playAlertSound5 && referenceToClient.Audio && CanPlaySound())
+                    if (playAlertSound5 && settings.Audio && IsVisibleNow())
                     {
-                        alertSound5.Play();
+                        tradingStopMoveSound.Play();
                     }
 
-                    if (playTimerSound && referenceToClient.Audio && CanPlaySound())
+                    if (playTimerSound && settings.Audio && IsVisibleNow())
                     {
-                        timerSound.Play();
+                        brokerStreamTimerAudioFileSound.Play();
                     }
 
                     if (tempValueA != cachedValueA && tempValueA > 0)
                     {
-                        if (referenceToClient.Audio && CanPlaySound())
+                        if (settings.Audio && IsVisibleNow())
                         {
-                            sp.SpeakAsyncCancelAll();
+                            synth.SpeakAsyncCancelAll();
                             var tempText = String.Concat();
                             var textValue = tempValueA;
                             PromptBuilder pb3 = new PromptBuilder(new CultureInfo(String.Concat()));
@@ -1093,7 +1093,7 @@ namespace CalviVex
                             if (textValue > 0)
                             {
                                 var tcRoundedValue = Math.Round(textValue / tickSize) * tickSize;
-                                string tcString = tcRoundedValue.ToString(gmt);
+                                string tcString = tcRoundedValue.ToString(tickFormat);
 
                                 if (tcString.EndsWith(String.Concat("N")))
                                 {
@@ -1135,18 +1135,18 @@ namespace CalviVex
                                 pb3.AppendTextWithHint(otherString, SayAs.NumberCardinal);
                             }
 
-                            sp.SpeakAsync(pb3);
+                            synth.SpeakAsync(pb3);
                         }
 
                         cachedValueA = tempValueA;
                     }
 
-                    if (!referenceToClient.Equals(referenceToClientClone))
+                    if (!settings.Equals(delayedSaveSettings))
                     {
-                        String settingsName = String.Concat(String.Concat(), rbName, String.Concat());
-                        referenceToClient.Serialize(settingsName);
+                        String settingsName = String.Concat(String.Concat(), tabName, String.Concat());
+                        settings.Serialize(settingsName);
 
-                        referenceToClientClone = referenceToClient.Clone();
+                        delayedSaveSettings = settings.Clone();
                     }
 
                 }
@@ -1156,7 +1156,7 @@ namespace CalviVex
                 }
                 finally
                 {
-                    System.Threading.Monitor.Exit(_timerLock);
+                    System.Threading.Monitor.Exit(streamLock);
                 }
             }
         }

@@ -19,13 +19,13 @@ namespace CalviVex
         /// <param name="IsMeeting">True - Show the meeting join button.</param>
         private void SetMeetingButtonVisible(bool IsMeeting)
         {
-            if (this.meetingButton.InvokeRequired)
+            if (this.btnTickwait.InvokeRequired)
             {
                 this.Invoke(new MeetingHandler(SetMeetingButtonVisible), new object[] { IsMeeting });
             }
             else
             {
-                meetingButton.Visible = IsMeeting;
+                btnTickwait.Visible = IsMeeting;
             }
         }
         /// <summary>
@@ -34,7 +34,7 @@ namespace CalviVex
         /// <param name="IsEnabled">True - Enable the meeting button.</param>
         private void ApplyM1State(bool IsEnabled)
         {
-            if (lastStatus == Constants.MEETING)
+            if (lastStatusText == Constants.MEETING)
             {
                 mainForm.SetM1Enabled(IsEnabled);
                 isM1Enabled = IsEnabled;
@@ -51,14 +51,14 @@ namespace CalviVex
         /// <param name="e">FormClosedEventArgs</param>
         private void HandleFormClosed(object sender, FormClosedEventArgs e)
         {
-            if (speechSynthesizer != null)
+            if (synth != null)
             {
-                speechSynthesizer.SpeakAsyncCancelAll();
+                synth.SpeakAsyncCancelAll();
             }
-            if (alertTimer != null)
+            if (oTimer != null)
             {
-                alertTimer.Enabled = false;
-                alertTimer.Dispose();
+                oTimer.Enabled = false;
+                oTimer.Dispose();
             }
             isClosing = true;
         }
@@ -72,7 +72,7 @@ namespace CalviVex
         {
             if (isLoadingSettings == false)
             {
-                settings.Audio = (audioChoice.SelectedIndex == 0) ? true : false;
+                settings.Audio = (rgSpeech.SelectedIndex == 0) ? true : false;
             }
         }
 
@@ -83,12 +83,12 @@ namespace CalviVex
         /// <param name="e">Event Args</param>
         private void HandleFontSizeChanged(object sender, EventArgs e)
         {
-            if (fontSizeBox.SelectedIndex >= 0)
+            if (cbDots.SelectedIndex >= 0)
             {
-                notesMemo.Font = new Font(notesMemo.Font.FontFamily.Name, fontSizeBox.SelectedIndex + 10);
+                memoEdit1.Font = new Font(memoEdit1.Font.FontFamily.Name, cbDots.SelectedIndex + 10);
                 if (isLoadingSettings == false)
                 {
-                    settings.FontSize = fontSizeBox.SelectedIndex + 10;
+                    settings.FontSize = cbDots.SelectedIndex + 10;
                 }
             }
         }
@@ -110,7 +110,7 @@ namespace CalviVex
         {
             string skinName = Constants.WHITE_CLOUDS_01;
 
-            switch (skinBox.Text)
+            switch (cbCaptureDevices.Text)
             {
                 case Constants.WHITE_CLOUDS_02:
                     skinName = Constants.WHITE_CLOUDS_02;
@@ -163,7 +163,7 @@ namespace CalviVex
             mainForm.SetSkin(skinName);
             if (isLoadingSettings == false)
             {
-                settings.Skin = skinBox.Text;
+                settings.Skin = cbCaptureDevices.Text;
             }
         }
 
@@ -172,11 +172,11 @@ namespace CalviVex
         /// </summary>
         private void SaveSettings()
         {
-            settings.Audio = (audioChoice.SelectedIndex == 0) ? true : false;
-            settings.Skin = skinBox.Text;
+            settings.Audio = (rgSpeech.SelectedIndex == 0) ? true : false;
+            settings.Skin = cbCaptureDevices.Text;
 
-            settings.FontSize = fontSizeBox.SelectedIndex + 10;
-            settings.SendTop = (sendTopChoice.SelectedIndex == 0) ? true : false;
+            settings.FontSize = cbDots.SelectedIndex + 10;
+            settings.SendTop = (rgClicks.SelectedIndex == 0) ? true : false;
         }
 
         /// <summary>
@@ -188,17 +188,17 @@ namespace CalviVex
             isLoadingSettings = true;
 
             int i1;
-            for (i1 = 0; i1 < skinBox.Properties.Items.Count; i1++)
+            for (i1 = 0; i1 < cbCaptureDevices.Properties.Items.Count; i1++)
             {
-                if (skinBox.Properties.Items[i1].ToString() == settings.Skin)
+                if (cbCaptureDevices.Properties.Items[i1].ToString() == settings.Skin)
                 {
-                    skinBox.SelectedIndex = i1;
+                    cbCaptureDevices.SelectedIndex = i1;
                     break;
                 }
             }
-            fontSizeBox.SelectedIndex = settings.FontSize - 10;
-            audioChoice.SelectedIndex = (settings.Audio == true) ? 0 : 1;
-            sendTopChoice.SelectedIndex = (settings.SendTop == true) ? 0 : 1;
+            cbDots.SelectedIndex = settings.FontSize - 10;
+            rgSpeech.SelectedIndex = (settings.Audio == true) ? 0 : 1;
+            rgClicks.SelectedIndex = (settings.SendTop == true) ? 0 : 1;
             isLoadingSettings = false;
         }
 
@@ -237,7 +237,7 @@ namespace CalviVex
         private void ApplyAndNotifyEnter(object sender, EventArgs e)
         {
             ApplySettings();
-            mainForm.NotifyEnterIndex(enterIndex);
+            mainForm.NotifyEnterIndex(AlertTabIndex);
         }
 
         /// <summary>
@@ -286,7 +286,7 @@ namespace CalviVex
         {
             if (isLoadingSettings == false)
             {
-                settings.Audio = (audioChoice.SelectedIndex == 0) ? true : false;
+                settings.Audio = (rgSpeech.SelectedIndex == 0) ? true : false;
             }
         }
 
@@ -299,7 +299,7 @@ namespace CalviVex
         {
             if (isLoadingSettings == false)
             {
-                settings.SendTop = (sendTopChoice.SelectedIndex == 0) ? true : false;
+                settings.SendTop = (rgClicks.SelectedIndex == 0) ? true : false;
             }
         }
 
@@ -312,7 +312,7 @@ namespace CalviVex
         {
             if (isLoadingSettings == false)
             {
-                settings.SendTop = (sendTopChoice.SelectedIndex == 0) ? true : false;
+                settings.SendTop = (rgClicks.SelectedIndex == 0) ? true : false;
             }
         }
 
@@ -322,7 +322,7 @@ namespace CalviVex
         /// <returns>True if this form shows the current alert.</returns>
         private bool IsShowingCurrentAlert()
         {
-            return isAlertPending && this.Visible && mainForm.GetEnterIndex() == enterIndex;
+            return isAlertPending && this.Visible && mainForm.GetEnterIndex() == AlertTabIndex;
         }
 
         /// <summary>
@@ -341,9 +341,9 @@ namespace CalviVex
         /// <param name="e">Event Args</param>
         private void ResetNotesCaret(object sender, EventArgs e)
         {
-            notesMemo.SelectionStart = 0;
-            notesMemo.SelectionLength = 0;
-            notesMemo.ScrollToCaret();
+            memoEdit1.SelectionStart = 0;
+            memoEdit1.SelectionLength = 0;
+            memoEdit1.ScrollToCaret();
         }
 
         /// <summary>
@@ -371,7 +371,7 @@ namespace CalviVex
             while (mainForm.IsShowingNotes() == false)
             {
                 mainForm.Expand();
-                if (enterIndex != mainForm.GetEnterIndex())
+                if (AlertTabIndex != mainForm.GetEnterIndex())
                 {
                     break;
                 }
@@ -387,7 +387,7 @@ namespace CalviVex
             while (mainForm.IsShowingNotes() == true)
             {
                 mainForm.Contract();
-                if (enterIndex != mainForm.GetEnterIndex())
+                if (AlertTabIndex != mainForm.GetEnterIndex())
                 {
                     break;
                 }

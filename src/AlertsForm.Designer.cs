@@ -525,7 +525,7 @@ namespace CalviVex {
             this.btnCapture.Size = new System.Drawing.Size(111, 22);
             this.btnCapture.TabIndex = 10;
             this.btnCapture.Text = "Record Start";
-            this.btnCapture.Click += new System.EventHandler(this.btnCapture_Click);
+            this.btnCapture.Click += new System.EventHandler(this.ToggleNotesView);
             // 
             // btnTickwait
             // 
@@ -538,7 +538,7 @@ namespace CalviVex {
             this.btnTickwait.TabIndex = 9;
             this.btnTickwait.Text = "";
             this.btnTickwait.Visible = false;
-            this.btnTickwait.Click += new System.EventHandler(this.btnTickwait_Click);
+            this.btnTickwait.Click += new System.EventHandler(this.HandleUnusedEventOne);
             // 
             // cbCaptureDevices
             // 
@@ -564,7 +564,7 @@ namespace CalviVex {
             this.cbCaptureDevices.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             this.cbCaptureDevices.Size = new System.Drawing.Size(45, 20);
             this.cbCaptureDevices.TabIndex = 8;
-            this.cbCaptureDevices.SelectedIndexChanged += new System.EventHandler(this.cbCaptureDevices_SelectedIndexChanged);
+            this.cbCaptureDevices.SelectedIndexChanged += new System.EventHandler(this.OnSettingsChanged);
             // 
             // lbCaEnabled
             // 
@@ -607,7 +607,7 @@ namespace CalviVex {
             this.memoEdit1.Size = new System.Drawing.Size(639, 193);
             this.memoEdit1.TabIndex = 5;
             this.memoEdit1.TabStop = false;
-            this.memoEdit1.Enter += new System.EventHandler(this.memoEdit1_Enter);
+            this.memoEdit1.Enter += new System.EventHandler(this.ResetNotesCaret);
             // 
             // panel3
             // 
@@ -635,7 +635,7 @@ namespace CalviVex {
             this.btnSpeak.Size = new System.Drawing.Size(72, 22);
             this.btnSpeak.TabIndex = 9;
             this.btnSpeak.Text = "";
-            this.btnSpeak.Click += new System.EventHandler(this.btnSpeak_Click);
+            this.btnSpeak.Click += new System.EventHandler(this.OnSettingsButtonClick);
             // 
             // rgSpeech
             // 
@@ -647,8 +647,8 @@ namespace CalviVex {
             new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "No")});
             this.rgSpeech.Size = new System.Drawing.Size(90, 25);
             this.rgSpeech.TabIndex = 8;
-            this.rgSpeech.SelectedIndexChanged += new System.EventHandler(this.rgSpeech_SelectedIndexChanged);
-            this.rgSpeech.EditValueChanged += new System.EventHandler(this.rgSpeech_EditValueChanged);
+            this.rgSpeech.SelectedIndexChanged += new System.EventHandler(this.OnAudioChoiceChanged);
+            this.rgSpeech.EditValueChanged += new System.EventHandler(this.OnAudioChoiceSelected);
             // 
             // lbSpeech
             // 
@@ -683,7 +683,7 @@ namespace CalviVex {
             this.cbDots.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             this.cbDots.Size = new System.Drawing.Size(85, 20);
             this.cbDots.TabIndex = 6;
-            this.cbDots.SelectedIndexChanged += new System.EventHandler(this.cbDots_SelectedIndexChanged);
+            this.cbDots.SelectedIndexChanged += new System.EventHandler(this.HandleFontSizeChanged);
             // 
             // lbTickwait
             // 
@@ -705,8 +705,8 @@ namespace CalviVex {
             new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "No")});
             this.rgClicks.Size = new System.Drawing.Size(90, 25);
             this.rgClicks.TabIndex = 5;
-            this.rgClicks.SelectedIndexChanged += new System.EventHandler(this.rgClicks_SelectedIndexChanged);
-            this.rgClicks.EditValueChanged += new System.EventHandler(this.rgClicks_EditValueChanged);
+            this.rgClicks.SelectedIndexChanged += new System.EventHandler(this.SaveSendTopChoice);
+            this.rgClicks.EditValueChanged += new System.EventHandler(this.SaveSendTopSelection);
             // 
             // btnDots
             // 
@@ -718,7 +718,7 @@ namespace CalviVex {
             this.btnDots.Size = new System.Drawing.Size(72, 22);
             this.btnDots.TabIndex = 3;
             this.btnDots.Text = "";
-            this.btnDots.Click += new System.EventHandler(this.btnDots_Click);
+            this.btnDots.Click += new System.EventHandler(this.OnHelpButtonClick);
             // 
             // panelControl2
             // 
@@ -1057,11 +1057,11 @@ namespace CalviVex {
             this.MinimumSize = new System.Drawing.Size(649, 50);
             this.Name = "AlertsForm";
             this.Text = "Audible Alert System for Personal Estimator";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.AlertsForm_FormClosed);
-            this.ResizeEnd += new System.EventHandler(this.AlertsForm_ResizeEnd);
-            this.LocationChanged += new System.EventHandler(this.AlertsForm_LocationChanged);
-            this.SizeChanged += new System.EventHandler(this.AlertsForm_SizeChanged);
-            this.Enter += new System.EventHandler(this.AlertsForm_Enter);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.HandleFormClosed);
+            this.ResizeEnd += new System.EventHandler(this.HandleUnusedEventOne);
+            this.LocationChanged += new System.EventHandler(this.HandleUnusedEventTwo);
+            this.SizeChanged += new System.EventHandler(this.HandleUnusedEventThree);
+            this.Enter += new System.EventHandler(this.ApplyAndNotifyEnter);
             ((System.ComponentModel.ISupportInitialize)(this.panel2)).EndInit();
             this.panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pnlLevel)).EndInit();

@@ -5,7 +5,6 @@ using System.Media;
 using System.Threading;
 using System.Timers;
 using System.Speech.Synthesis;
-using QKConnect;
 using System.Drawing;
 
 namespace CalviVex
@@ -108,24 +107,62 @@ namespace CalviVex
 
 		public bool AreNotesToShow;
 
-		private System.ComponentModel.IContainer components;
+		private DateTime startDate;
+		private int sock;
+		private DateTime lastSockCreateDateTime;
+		private bool listenToAlerts;
+		private bool lastBackendStateA;
+		private bool lastBackendStateB;
+		private int chartTickInterval;
+		private double bigGridHorizInterval;
+		private int mainSignal;
+		private double mainValue;
+		private double mainValue2;
+		private double mainValue3;
+		private bool go;
+		private bool go2;
+		private double cachedValueA;
+		private bool cachedGo;
+		private bool cachedGo2;
+		private string cachedValueText;
+		private string cachedValueText2;
+		private int cachedDirection;
+		private int cachedProgress;
+		private int cachedCounter;
+		private bool cachedCounterFlag;
+		private int cachedSignal;
+		private double cachedLevel;
+		private double cachedLevel2;
+		private double cachedRangeLow;
+		private double cachedRangeHigh;
+		private double cachedLevel3;
+		private bool displayPixelHashCode;
+		private DateTime lastSignalTime;
+		private DateTime referenceToClientTime;
+		private string referenceToClientLabelText;
+		private string referenceToClientLabelText2;
+		private bool showTimer;
+		private string messageBuffer;
+		private bool isClosing;
+		private double cs;
+		private double ct;
+		private int cr;
+		private bool isLoadingSettings;
+		private bool isM1Enabled;
+		private int retryCount;
+		private bool isAlertPending;
+
 		private DevExpress.XtraEditors.PanelControl panelControl1;
-		private DevExpress.XtraEditors.PanelControl panelControl2;
-		private DevExpress.XtraLayout.LayoutControl layoutControl1;
 		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
 		private DevExpress.XtraEditors.PanelControl panelControl3;
 		private DevExpress.XtraEditors.PanelControl panelControl4;
 		private DevExpress.XtraGauges.Win.GaugeControl gaugeControl1;
-		private DevExpress.XtraEditors.MemoEdit memoEdit1;
 		private DevExpress.XtraEditors.LabelControl lblVerDisplay;
 		private DevExpress.XtraEditors.LabelControl lblConnState;
 		private DevExpress.XtraEditors.LabelControl labelControl1;
-		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
 		private DevExpress.XtraEditors.PanelControl panelControl5;
 		private DevExpress.XtraEditors.PanelControl panelControl6;
-		private System.Windows.Forms.ImageList imageList1;
 		private DevExpress.XtraEditors.LabelControl labelControl2;
 		private DevExpress.XtraEditors.PanelControl panelControl7;
 		private DevExpress.XtraEditors.PanelControl panelControl8;
@@ -137,7 +174,6 @@ namespace CalviVex
 		private DevExpress.XtraEditors.LabelControl labelControl7;
 		private DevExpress.XtraEditors.LabelControl labelControl8;
 		private DevExpress.XtraEditors.SimpleButton simpleButton1;
-		private DevExpress.XtraEditors.StyleController styleController1;
 		private DevExpress.XtraEditors.PictureEdit pictureEdit2;
 		private DevExpress.XtraEditors.PictureEdit pictureEdit3;
 		private DevExpress.XtraEditors.PictureEdit pictureEdit1;
@@ -161,9 +197,6 @@ namespace CalviVex
 		private DevExpress.XtraEditors.TextEdit textEdit4;
 		private DevExpress.XtraGauges.Win.Gauges.Circular.CircularGauge circularGauge1;
 		private DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleBackgroundLayerComponent arcScaleBackgroundLayerComponent1;
-		private DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent arcScaleComponent1;
-		private DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleNeedleComponent arcScaleNeedleComponent1;
-		private DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleSpindleCapComponent arcScaleSpindleCapComponent1;
 		private DevExpress.XtraEditors.SimpleButton simpleButton2;
 		private DevExpress.XtraEditors.RadioGroup rgNoYes;
 		private DevExpress.XtraEditors.LabelControl labelControl12;
@@ -172,7 +205,6 @@ namespace CalviVex
 		private System.Windows.Forms.Panel panel1;
 		private DevExpress.XtraEditors.LabelControl labelControl13;
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
-		private DevExpress.Utils.Behaviors.BehaviorManager behaviorManager1;
 		private DevExpress.XtraEditors.LabelControl labelControl14;
 		private DevExpress.XtraEditors.LabelControl labelControl15;
 		private DevExpress.XtraEditors.LabelControl labelControl16;
@@ -228,20 +260,26 @@ namespace CalviVex
 			this.testChannel = TestChannel;
 
 			if (RootName == "-Ø")
-				this.txtNTLogin.Text = "";
+				this.txtAlertValue.Text = "";
 
 			this.isFromLongTabIndex = (TabName.EndsWith("Mº"));
 
 			if (RootName == "-Ø")
-				this.lblConnState.Text = "";
+				this.lbALert.Text = "";
 			else if (TabName.Contains("Mº"))
-				this.lblConnState.Text = MainForm.GetLongNameFromHiddenRootName(RootName);
+				this.lbALert.Text = MainForm.GetLongNameFromHiddenRootName(RootName);
 			else
-				this.lblConnState.Text = MainForm.GetLongNameFromHiddenRootName(RootName);
+				this.lbALert.Text = MainForm.GetLongNameFromHiddenRootName(RootName);
 
-			this.lblVerDisplay.Text = "" + this.lblConnState.Text + "";
+			this.lbCaEnabled.Text = "" + this.lbALert.Text + "";
 
-			this.pictureEdit1.Image = this.imageList1.Images[2];
+			this.pbStatus.Image = this.imageList1.Images[2];
+		}
+
+		// The number format of prices: as many decimals as the tick size has.
+		private string GetGMT(decimal TickSize)
+		{
+			return "F" + ((decimal.GetBits(TickSize)[3] >> 16) & 0xFF);
 		}
 
 		public void StartTimer()
@@ -283,7 +321,7 @@ namespace CalviVex
         this.oTimer.Interval = 100;
 
         // Hook up the Elapsed event for the timer.
-        this.oTimer.Elapsed += this.OnTimedRestNetworkStreamOK;
+        this.oTimer.Elapsed += this.tm_Tick;
         this.oTimer.AutoReset = true;
         // Start the timer
         this.oTimer.Enabled = true;
@@ -331,11 +369,11 @@ namespace CalviVex
         {
           this.settings = retSettings;
 
-          this.UpdateVisualData();
+          this.LoadSettings();
         }
         else
         {
-          this.LoadDefaultValues();
+          this.LoadSettings();
           this.settings.Serialize(fileToLoad);
         }
 
@@ -343,7 +381,7 @@ namespace CalviVex
 
         if (!this.settings.SetSendTopOff)
         {
-          this.rgNoYes.SelectedIndex = 1;
+          this.rgClicks.SelectedIndex = 1;
           this.settings.SetSendTopOff = true;
         }
 

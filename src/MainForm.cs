@@ -20,7 +20,7 @@ namespace CalviVex
     {
         private const string SettingsFilePath         = @"C:\PowerEminiAlerts\Settings" + @".xml";
 
-        private const string MainSettingsFilePath     = @"C:\PowerEminiAlerts\MainSettings" + @".xml";
+        internal const string MainSettingsFilePath    = @"C:\PowerEminiAlerts\MainSettings" + @".xml";
 
         private int mExpIndex                         = 0;
 
@@ -471,6 +471,11 @@ namespace CalviVex
         public void Expand()
         {
             Height = mExpandedForHeight;
+        }
+
+        public static string                         GetLongNameFromHiddenRootName(string RootName)
+        {
+            return RootName;
         }
 
         public bool                                  IsTabEnabledInSettings(int Index)

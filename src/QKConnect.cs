@@ -31,7 +31,8 @@ namespace CalviVex
             Pending,
             Synchronizing,
             Saving,
-            Ready
+            Ready,
+            Disabled
         }
 
         [DllImport("C:\\QuantKey\\Bin\\QKConnect.dll")]

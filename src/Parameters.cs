@@ -1,0 +1,10 @@
+namespace CalviVex
+{
+    public static class Parameters
+    {
+        public static string GetSettingsFilename()
+        {
+            return MainForm.MainSettingsFilePath;
+        }
+    }
+}

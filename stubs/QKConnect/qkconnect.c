@@ -24,6 +24,7 @@ typedef struct { long long secs; int nano, valid; char *rest; } Sig; /* secs sin
 
 static pthread_mutex_t mu = PTHREAD_MUTEX_INITIALIZER;
 static int nchan, present, nsig;
+static unsigned char *synced; /* per channel id: has read the feed */
 static struct stat seen;
 static char *text;
 static Sig *sigs;
@@ -170,7 +171,13 @@ int xQKCreate(const char *name, int tag, int logs, int zoneType, const char *zon
     int r;
     (void)name; (void)tag; (void)logs; (void)zoneType; (void)zoneName; (void)zoneMinutes; (void)live;
     pthread_mutex_lock(&mu);
-    r = ++nchan;
+    unsigned char *ns = realloc(synced, (size_t)nchan + 2);
+    if (ns) {
+        synced = ns;
+        r = ++nchan;
+        synced[r] = 0;
+    } else
+        r = 0;
     pthread_mutex_unlock(&mu);
     return r;
 }
@@ -182,7 +189,10 @@ int xQKGetChannelState(int id, int tag)
     pthread_mutex_lock(&mu);
     if (id >= 1 && id <= nchan) {
         refresh();
-        r = present ? 4 : 1; /* Ready once it has read the feed, else Pending */
+        /* Pending without a feed; the first look at the feed reads it (Synchronizing), then Ready */
+        r = !present ? 1 : synced[id] ? 4 : 2;
+        if (present)
+            synced[id] = 1;
     }
     pthread_mutex_unlock(&mu);
     return r;

@@ -87,6 +87,8 @@ namespace CalviVex
         public MainForm()
         {
             InitializeComponent();
+            // Mono raises Load while it makes the window, before InvokeRequired knows this thread: make it first.
+            CreateHandle();
         }
 
         private void                                  OnMainFormResizeEnd(object sender, EventArgs e)

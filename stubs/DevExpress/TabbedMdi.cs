@@ -101,6 +101,9 @@ namespace DevExpress.XtraTabbedMdi
                 if (value != null)
                 {
                     Form child = value.MdiChild;
+                    // Windows Forms restacks a window only when its index changes: sent back first, it is raised
+                    // even when Mono put it first while it was not mapped yet, which raised nothing.
+                    child.SendToBack();
                     child.BringToFront();
                     if (child.Visible && mdiParent.ActiveMdiChild != child)
                         child.Activate();
@@ -135,9 +138,9 @@ namespace DevExpress.XtraTabbedMdi
             {
                 if (mdiParent.Disposing || mdiParent.IsDisposed)
                     return;
-                if (child.Visible)
-                    SelectedPage = page;
-                else if (page == selectedPage)
+                // A child that shows is not mapped yet: it is selected once it is, when Windows Forms activates it
+                // (MdiChildActivate).
+                if (!child.Visible && page == selectedPage)
                     SelectedPage = pages.FirstOrDefault(p => p.MdiChild.Visible);
                 else
                     UpdateHeaders();

@@ -46,6 +46,26 @@ namespace PenguinAlerts.Tests
         }
 
         [Fact]
+        public void TabThatShowsComesOnTopEachTime()
+        {
+            using (var desk = new Desk())
+            {
+                Desk.Feed("");
+                MainForm main = desk.Start();
+                AlertsForm ninety = desk.Tab(4), fiveMinutes = desk.Tab(5);
+                MainSettings settings = Desk.Field<MainSettings>(main, "mSettings");
+                Assert.True(Desk.Pump(() => ninety.Visible));
+                foreach (bool shown in new[] { true, false, true })
+                {
+                    settings.SetESS = shown;
+                    Assert.True(Desk.Pump(() => fiveMinutes.Visible == shown));
+                    Desk.Wait(300);
+                    Assert.Same(shown ? fiveMinutes : ninety, desk.TabOnTop());
+                }
+            }
+        }
+
+        [Fact]
         public void MatchingSignalBringsItsTabToFrontWhenSendToTopIsOn()
         {
             using (var desk = new Desk())

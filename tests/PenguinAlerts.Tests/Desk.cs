@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using CalviVex;
@@ -44,6 +46,39 @@ namespace PenguinAlerts.Tests
         }
 
         public AlertsForm Tab(int Index) => Field<List<AlertsForm>>(Main, "mClients")[Index];
+
+        // The visible tab that the screen shows on top: the highest in the X stacking order of the MDI client's
+        // windows (under Mono a control's Handle is its client window, inside the whole window that is stacked).
+        public AlertsForm TabOnTop()
+        {
+            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            try
+            {
+                var tabs = Field<List<AlertsForm>>(Main, "mClients").Where(t => t.Visible).ToDictionary(t => Parent(display, t.Handle));
+                IntPtr client = Parent(display, tabs.Keys.First());
+                XQueryTree(display, client, out _, out _, out IntPtr children, out int count);
+                var stack = new IntPtr[count];
+                Marshal.Copy(children, stack, 0, count);
+                XFree(children);
+                return Enumerable.Reverse(stack).Where(tabs.ContainsKey).Select(w => tabs[w]).First();
+            }
+            finally
+            {
+                XCloseDisplay(display);
+            }
+        }
+
+        private static IntPtr Parent(IntPtr Display, IntPtr Window)
+        {
+            XQueryTree(Display, Window, out _, out IntPtr parent, out IntPtr children, out _);
+            XFree(children);
+            return parent;
+        }
+
+        [DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr Name);
+        [DllImport("libX11")] private static extern int XCloseDisplay(IntPtr Display);
+        [DllImport("libX11")] private static extern int XQueryTree(IntPtr Display, IntPtr Window, out IntPtr Root, out IntPtr Parent, out IntPtr Children, out int Count);
+        [DllImport("libX11")] private static extern int XFree(IntPtr Data);
 
         public static bool Pump(Func<bool> Done, int Milliseconds = 8000)
         {

@@ -232,8 +232,8 @@ namespace CalviVex
 
                     while (index > 0 && !isClosing)
                     {
-                        double signalTimeOA = QKConnect.GetSignalTimeOASpec(sock, 0, chartTickInterval);
-                        int signalTimeNano = QKConnect.GetSignalTimeNano(sock, 0, chartTickInterval);
+                        double signalTimeOA = QKConnect.GetSignalTimeOASpec(sock, 0, index);
+                        int signalTimeNano = QKConnect.GetSignalTimeNano(sock, 0, index);
                         DateTime signalTime = DateTime.FromOADate(signalTimeOA).Add(new TimeSpan(0, 0, 0, 0, signalTimeNano / 1000000));
                         string field0 = QKConnect.GetSignalDataAsString(sock, 0, index, 0, String.Empty);
                         string field1 = QKConnect.GetSignalDataAsString(sock, 0, index, 1, String.Empty);
@@ -1043,9 +1043,9 @@ namespace CalviVex
                         {
                             clapSound.Play();
                         }
-                        go = tempGo;
-                        go2 = tempGo2;
                     }
+                    go = tempGo;
+                    go2 = tempGo2;
 
                     if (playAlertSound && settings.Audio && IsVisibleNow())
                     {

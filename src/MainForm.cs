@@ -438,7 +438,7 @@ namespace CalviVex
             }
             else
             {
-                mTabs.SelectedPage = mTabs.Pages[Index];
+                mTabs.SelectedPage = mTabs.Pages[lAlertsForm];
                 mTabs.Invalidate();
 
                 lAlertsForm.SetVisible(true);

@@ -72,6 +72,8 @@ namespace CalviVex
 
         private void SettingsForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             e.Cancel = true;
             Hide();
         }

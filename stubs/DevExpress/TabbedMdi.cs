@@ -31,6 +31,14 @@ namespace DevExpress.XtraTabbedMdi
         internal Button Header { get; }
     }
 
+    public class XtraMdiTabPageCollection : ReadOnlyCollection<XtraMdiTabPage>
+    {
+        internal XtraMdiTabPageCollection(IList<XtraMdiTabPage> pages) : base(pages) { }
+
+        /// <summary>The page of an MDI child, or null.</summary>
+        public XtraMdiTabPage this[Form mdiChild] => Items.FirstOrDefault(p => p.MdiChild == mdiChild);
+    }
+
     public class XtraTabbedMdiManager
     {
         private readonly List<XtraMdiTabPage> pages = new List<XtraMdiTabPage>();
@@ -39,7 +47,7 @@ namespace DevExpress.XtraTabbedMdi
         private Font boldFont;
         private XtraMdiTabPage selectedPage;
 
-        public XtraTabbedMdiManager() { Pages = pages.AsReadOnly(); }
+        public XtraTabbedMdiManager() { Pages = new XtraMdiTabPageCollection(pages); }
 
         /// <summary>Kept only: headers cannot be dragged.</summary>
         public DefaultBoolean AllowDragDrop { get; set; }
@@ -49,7 +57,7 @@ namespace DevExpress.XtraTabbedMdi
         public TabOrientation HeaderOrientation { get; set; }
 
         /// <summary>Pages[i] holds the i-th MDI child given this MdiParent (hidden children included).</summary>
-        public ReadOnlyCollection<XtraMdiTabPage> Pages { get; }
+        public XtraMdiTabPageCollection Pages { get; }
 
         /// <summary>
         /// An MDI container (IsMdiContainer = true). Can be set once. Its existing children become pages in
@@ -119,7 +127,7 @@ namespace DevExpress.XtraTabbedMdi
             mdiParent?.Controls.OfType<MdiClient>().FirstOrDefault()?.Invalidate(true);
         }
 
-        private XtraMdiTabPage PageOf(Control child) => pages.FirstOrDefault(p => p.MdiChild == child);
+        private XtraMdiTabPage PageOf(Control child) => Pages[child as Form];
 
         private void AddPage(Form child)
         {

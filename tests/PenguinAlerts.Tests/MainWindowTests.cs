@@ -122,6 +122,10 @@ namespace PenguinAlerts.Tests
                 dialog.Close();
                 Assert.False(dialog.Visible);
                 Assert.False(dialog.IsDisposed);
+
+                var exit = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                Desk.Call(dialog, "OnFormClosing", exit);
+                Assert.False(exit.Cancel);
             }
         }
 

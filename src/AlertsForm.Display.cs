@@ -12,168 +12,168 @@ namespace CalviVex
     public partial class AlertsForm : Form
     {
 
-private void StatusColorSet(string Text)
+private void SetValueText(string Text)
 {
-if (txtAlertLevel.InvokeRequired) { Action<string> i = new Action<string>(StatusColorSet); this.Invoke(i, new object[] { Text });return; }
+if (txtAlertLevel.InvokeRequired) { this.Invoke(new Action<string>(SetValueText), new object[] { Text });return; }
 txtAlertLevel.Text = "@" + Text;txtAlertLevel.Visible = Text != "";lbAlertText1.Visible = Text != "";
 }
-private void SetRegimeText(string Text)
+private void SetValueText2(string Text)
 {
-if (txtAlertLevel2.InvokeRequired) { Action<string> j = new Action<string>(SetRegimeText); this.Invoke(j, new object[] { Text }); return; }
+if (txtAlertLevel2.InvokeRequired) { this.Invoke(new Action<string>(SetValueText2), new object[] { Text }); return; }
 txtAlertLevel2.Text = "@" + Text;txtAlertLevel2.Visible = Text != "";lbAlertText2.Visible = Text != "";
 }
 
-private void SetLimitSpeed(double NewStop)
+private void SetLevel(double NewStop)
 {
-if (txtAlertLevel3.InvokeRequired || txtAlertLevel3.InvokeRequired || lbButtonTest.InvokeRequired || lbAlertInfo.InvokeRequired) { Action<double> l = new Action<double>(SetLimitSpeed); this.Invoke(l, new object[] { NewStop }); return; }
-cs = NewStop;
-string f = ct > 0 ? (ct).ToString(tickFormat) : "";
-string l1 = "";if (cs > 0){    l1 = cs.ToString(tickFormat);}
-if (cr < 0)
+if (txtAlertLevel3.InvokeRequired || lbButtonTest.InvokeRequired || lbAlertInfo.InvokeRequired) { this.Invoke(new Action<double>(SetLevel), new object[] { NewStop }); return; }
+stop = NewStop;
+string targetText = target > 0 ? target.ToString(tickFormat) : "";
+string stopText = "";if (stop > 0){    stopText = stop.ToString(tickFormat);}
+if (orientation < 0)
 {
-lbButtonTest.Text = cs > 0 ? ""+@"
+lbButtonTest.Text = stop > 0 ? ""+@"
 " : "" + @"
 ";
-txtAlertLevel3.Text = l1 + "@"; txtAlertLevel3.Visible = l1 != "";
-lbAlertInfo.Text = ct > 0 ? ""+@"
+txtAlertLevel3.Text = stopText + "@"; txtAlertLevel3.Visible = stopText != "";
+lbAlertInfo.Text = target > 0 ? ""+@"
 " : "" + @"
 ";
-txtAlertLevel4.Text = f + "@"; txtAlertLevel4.Visible = f != "";
+txtAlertLevel4.Text = targetText + "@"; txtAlertLevel4.Visible = targetText != "";
 }
 else
 {
-lbButtonTest.Text = ct > 0 ? ""+@"
+lbButtonTest.Text = target > 0 ? ""+@"
 " : "" + @"
 ";
-txtAlertLevel3.Text = f + "@"; txtAlertLevel3.Visible = f != "";
-lbAlertInfo.Text = cs > 0 ? ""+@"
+txtAlertLevel3.Text = targetText + "@"; txtAlertLevel3.Visible = targetText != "";
+lbAlertInfo.Text = stop > 0 ? ""+@"
 " : "" + @"
 ";
-txtAlertLevel4.Text = l1 + "@"; txtAlertLevel4.Visible = l1 != "";
+txtAlertLevel4.Text = stopText + "@"; txtAlertLevel4.Visible = stopText != "";
 }
 }
 
-private void SetLimitSpeedLimit(double NewTarget)
+private void SetLevel2(double NewTarget)
 {
-if (txtAlertLevel3.InvokeRequired || txtAlertLevel3.InvokeRequired || lbButtonTest.InvokeRequired || lbAlertInfo.InvokeRequired) { Action<double> m = new Action<double>(SetLimitSpeedLimit); this.Invoke(m, new object[] { NewTarget }); return; }
-ct = NewTarget;
-string f = ct > 0 ? (ct).ToString(tickFormat) : "";
-string l = "";if (cs > 0){    l = cs.ToString(tickFormat);}
-if (cr < 0)
+if (txtAlertLevel3.InvokeRequired || lbButtonTest.InvokeRequired || lbAlertInfo.InvokeRequired) { this.Invoke(new Action<double>(SetLevel2), new object[] { NewTarget }); return; }
+target = NewTarget;
+string targetText = target > 0 ? target.ToString(tickFormat) : "";
+string stopText = "";if (stop > 0){    stopText = stop.ToString(tickFormat);}
+if (orientation < 0)
 {
-lbButtonTest.Text = cs > 0 ? ""+@"
+lbButtonTest.Text = stop > 0 ? ""+@"
 " : "" + @"
 ";
-txtAlertLevel3.Text = l + "@"; txtAlertLevel3.Visible = l != "";
-lbAlertInfo.Text = ct > 0 ? ""+@"
+txtAlertLevel3.Text = stopText + "@"; txtAlertLevel3.Visible = stopText != "";
+lbAlertInfo.Text = target > 0 ? ""+@"
 " : "" + @"
 ";
-txtAlertLevel4.Text = f + "@"; txtAlertLevel4.Visible = f != "";
+txtAlertLevel4.Text = targetText + "@"; txtAlertLevel4.Visible = targetText != "";
 }
 else
 {
-lbButtonTest.Text = ct > 0 ? ""+@"
+lbButtonTest.Text = target > 0 ? ""+@"
 " : "" + @"
 ";
-txtAlertLevel3.Text = f + "@"; txtAlertLevel3.Visible = f != "";
-lbAlertInfo.Text = cs > 0 ? ""+@"
+txtAlertLevel3.Text = targetText + "@"; txtAlertLevel3.Visible = targetText != "";
+lbAlertInfo.Text = stop > 0 ? ""+@"
 " : "" + @"
 ";
-txtAlertLevel4.Text = l + "@"; txtAlertLevel4.Visible = l != "";
+txtAlertLevel4.Text = stopText + "@"; txtAlertLevel4.Visible = stopText != "";
 }
 }
-private void SetLimitOrientation(int NewOrient)
+private void SetDirection(int NewOrient)
 {
-if (txtAlertLevel3.InvokeRequired || txtAlertLevel3.InvokeRequired || lbButtonTest.InvokeRequired || lbAlertInfo.InvokeRequired) { Action<int> o = new Action<int>(SetLimitOrientation); this.Invoke(o, new object[] { NewOrient }); return; }
-cr = NewOrient;
-string f = ct > 0 ? (ct).ToString(tickFormat) : "";
-string l = "";if (cs > 0){    l = cs.ToString(tickFormat);}
-if (cr < 0)
+if (txtAlertLevel3.InvokeRequired || lbButtonTest.InvokeRequired || lbAlertInfo.InvokeRequired) { this.Invoke(new Action<int>(SetDirection), new object[] { NewOrient }); return; }
+orientation = NewOrient;
+string targetText = target > 0 ? target.ToString(tickFormat) : "";
+string stopText = "";if (stop > 0){    stopText = stop.ToString(tickFormat);}
+if (orientation < 0)
 {
-lbButtonTest.Text = cs > 0 ? ""+@"
+lbButtonTest.Text = stop > 0 ? ""+@"
 " : "" + @"
 ";
-txtAlertLevel3.Text = l + "@É"; txtAlertLevel3.Visible = l != "";
-lbAlertInfo.Text = ct > 0 ? ""+@"
+txtAlertLevel3.Text = stopText + "@É"; txtAlertLevel3.Visible = stopText != "";
+lbAlertInfo.Text = target > 0 ? ""+@"
 " : "" + @"
 ";
-txtAlertLevel4.Text = f + "@É"; txtAlertLevel4.Visible = f != "";
+txtAlertLevel4.Text = targetText + "@É"; txtAlertLevel4.Visible = targetText != "";
 }
 else
 {
-lbButtonTest.Text = ct > 0 ? ""+@"
+lbButtonTest.Text = target > 0 ? ""+@"
 " : "" + @"
 ";
-txtAlertLevel3.Text = f + "@É"; txtAlertLevel3.Visible = f != "";
-lbAlertInfo.Text = cs > 0 ? ""+@"
+txtAlertLevel3.Text = targetText + "@É"; txtAlertLevel3.Visible = targetText != "";
+lbAlertInfo.Text = stop > 0 ? ""+@"
 " : "" + @"
 ";
-txtAlertLevel4.Text = l + "@É"; txtAlertLevel4.Visible = l != "";
+txtAlertLevel4.Text = stopText + "@É"; txtAlertLevel4.Visible = stopText != "";
 }
 }
-private void BCPUpdateLimit()
+private void UpdateSignalTime()
 {
-if (lblCATime.InvokeRequired) { Action n = new Action(BCPUpdateLimit); this.Invoke(n, new object[] { }); return; }
+if (lblCATime.InvokeRequired) { this.Invoke(new Action(UpdateSignalTime), new object[] { }); return; }
 lblCATime.Text = lastSignalTime != DateTime.MinValue ? "" + String.Format("", lastSignalTime).ToLower() : "";
 }
 
-private void SetString(string Text)
+private void PrintLine(string Text)
 {
-if (lblCAState.InvokeRequired) { Action<string> p = new Action<string>(SetString); this.Invoke(p, new object[] { Text }); return; }
+if (lblCAState.InvokeRequired) { this.Invoke(new Action<string>(PrintLine), new object[] { Text }); return; }
 lblCAState.Text = Text;
 }
 
-private void SetSpeedCurveChart(string Text, Color color, string CountdownText)
+private void PrintLine(string Text, Color color, string CountdownText)
 {
-if (lbLevel.InvokeRequired) { Action<string, Color, string> q = new Action<string, Color, string>(SetSpeedCurveChart); this.Invoke(q, new object[] { Text, color, CountdownText }); return; }
+if (lbLevel.InvokeRequired) { this.Invoke(new Action<string, Color, string>(PrintLine), new object[] { Text, color, CountdownText }); return; }
 lbLevel.Text = Text;lbLevel.BackColor = color;
 lblCATime.Text = lastSignalTime != DateTime.MinValue ? "" + String.Format("", lastSignalTime).ToLower() : "";
 lbCallsignTime.Text = CountdownText;
 }
 
-private void PenaltyVisible(bool Active)
+private void SetGo(bool Active)
 {
-if (pbTest.InvokeRequired) { Action<bool> r = new Action<bool>(PenaltyVisible); this.Invoke(r, new object[] { Active}); return; }
+if (pbTest.InvokeRequired) { this.Invoke(new Action<bool>(SetGo), new object[] { Active}); return; }
 pbTest.Visible = Active;
 }
-private void CabinetLightVisible(bool Active)
+private void SetGo2(bool Active)
 {
-if (pbAlert.InvokeRequired) { Action<bool> s = new Action<bool>(CabinetLightVisible); this.Invoke(s, new object[] { Active}); return; }
+if (pbAlert.InvokeRequired) { this.Invoke(new Action<bool>(SetGo2), new object[] { Active}); return; }
 pbAlert.Visible = Active;
 }
 
-private void SetGauge(int Value)
+private void SetProgress(int Value)
 {
-if (gauge.InvokeRequired) { Action<int> t = new Action<int>(SetGauge); this.Invoke(t, new object[] { Value }); return; }
+if (gauge.InvokeRequired) { this.Invoke(new Action<int>(SetProgress), new object[] { Value }); return; }
 arcScaleComponent1.Value = Value;
 }
 
-private void SetLabel(int Value, bool Colored)
+private void SetCounter(int Value, bool Colored)
 {
-if (lbAlertLevelValue.InvokeRequired){ Action<int, bool> u = new Action<int, bool>(SetLabel); this.Invoke(u, new object[] { Value, Colored}); return; }
+if (lbAlertLevelValue.InvokeRequired){ this.Invoke(new Action<int, bool>(SetCounter), new object[] { Value, Colored}); return; }
 if (Value > 0){if (Colored){    lbAlertLevelValue.Text = Value.ToString(""); lbAlertLevelValue.ForeColor = General.GaugeLabelForeColor1();}else{    lbAlertLevelValue.Text = Value.ToString(""); lbAlertLevelValue.ForeColor = General.GaugeLabelForeColor2();}}else{    lbAlertLevelValue.Text = @"MÄ"; lbAlertLevelValue.ForeColor = General.GaugeLabelForeColor2();}
 }
 
-private void SetTraction(double NegTraction, double PosTraction)
+private void SetRange(double NegTraction, double PosTraction)
 {
-if (lblInputLevel.InvokeRequired) { Action<double, double> v = new Action<double, double>(SetTraction); this.Invoke(v, new object[] { NegTraction, PosTraction });return; }
+if (lblInputLevel.InvokeRequired) { this.Invoke(new Action<double, double>(SetRange), new object[] { NegTraction, PosTraction });return; }
 if (NegTraction == 0 && PosTraction == 0){    lblInputLevel.Text = "";    return;}lblInputLevel.Text = String.Format(@"M", (-NegTraction).ToString(tickFormat), @"  T ", PosTraction.ToString(tickFormat));
 }
 
-private void SetOpen(double Open)
+private void SetLevel3(double Open)
 {
-if (lbExtraState.InvokeRequired || lbExtra.InvokeRequired) { Action<double> w = new Action<double>(SetOpen); this.Invoke(w, new object[] { Open }); return; }
+if (lbExtraState.InvokeRequired || lbExtra.InvokeRequired) { this.Invoke(new Action<double>(SetLevel3), new object[] { Open }); return; }
 if (Open <= 0){    lbExtraState.Text = "";    lbExtra.Visible = false;    lbExtraState.Visible = false;    return;}lbExtraState.Text = Open.ToString(tickFormat);lbExtraState.ForeColor = General.GaugeLabelForeColor1();lbExtra.Visible = true;lbExtraState.Visible = true;
 }
 
-private void SetAlertPicture(int Value)
+private void SetSignal(int Value)
 {
-if (pbStatus.InvokeRequired) { Action<int> x = new Action<int>(SetAlertPicture); this.Invoke(x, new object[] { Value}); return; }
+if (pbStatus.InvokeRequired) { this.Invoke(new Action<int>(SetSignal), new object[] { Value}); return; }
 if (Value > 0){    pbStatus.Image = imageList1.Images[0];    return;}if (Value < 0){    pbStatus.Image = imageList1.Images[1];    return;}pbStatus.Image = imageList1.Images[2];
 }
-private void SetAlertText(string Text)
+private void SetMessage(string Text)
 {
-if (memoEdit1.InvokeRequired){    Action<string> y = new Action<string>(SetAlertText);    this.Invoke(y, new object[] { Text });    return;}memoEdit1.Text = Text;if (Text == ""){    CollapseNotes();    return;}ExpandNotes();
+if (memoEdit1.InvokeRequired){    this.Invoke(new Action<string>(SetMessage), new object[] { Text });    return;}memoEdit1.Text = Text;if (Text == ""){    CollapseNotes();    return;}ExpandNotes();
 }
     }
 }

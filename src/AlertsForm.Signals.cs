@@ -35,7 +35,7 @@ namespace CalviVex
 
                     if (now.Date != startDate.Date)
                     {
-                        SetString(String.Concat(new string[]{String.Concat(String.Empty), now.Date.DayOfWeek.ToString(),
+                        PrintLine(String.Concat(new string[]{String.Concat(String.Empty), now.Date.DayOfWeek.ToString(),
                             String.Concat("LÉ"), now.Date.Month.ToString(),
                             String.Concat("O"), now.Date.Day.ToString(),
                             String.Concat(String.Empty), qtsRootName, 
@@ -112,19 +112,19 @@ namespace CalviVex
 
                         if (!isBackendEnabled)
                         {
-                            SetSpeedCurveChart(String.Concat("Not connected"), Color.White, String.Concat(String.Empty));
+                            PrintLine(String.Concat("Not connected"), Color.White, String.Concat(String.Empty));
                         }
                         else if (!isEnabled && isAlertsTabEnabled)
                         {
-                            SetSpeedCurveChart(String.Concat("Data plugin disabled"), Color.White, String.Concat(String.Empty));
+                            PrintLine(String.Concat("Data plugin disabled"), Color.White, String.Concat(String.Empty));
                         }
                         else if (isEnabled && !isReady)
                         {
-                            SetSpeedCurveChart(String.Concat(String.Concat("Loading "), lbALert.Text, String.Concat(" ...")), Color.White, String.Concat(String.Empty));
+                            PrintLine(String.Concat(String.Concat("Loading "), lbALert.Text, String.Concat(" ...")), Color.White, String.Concat(String.Empty));
                         }
                         else if (isReady)
                         {
-                            SetSpeedCurveChart(String.Concat(""), Color.White, String.Concat(String.Empty));
+                            PrintLine(String.Concat(""), Color.White, String.Concat(String.Empty));
                             chartTickInterval = 0;
                         }
 
@@ -741,62 +741,62 @@ namespace CalviVex
 
                     if (!tempMainMessage.Equals(String.Empty) || isPixelScaleChanged_alertsBoard)
                     {
-                        SetSpeedCurveChart(tempMainMessage, tempMainColor, String.Concat());
+                        PrintLine(tempMainMessage, tempMainColor, String.Concat());
                     }
 
                     if (showGoChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        PenaltyVisible(showGo);
+                        SetGo(showGo);
                     }
 
                     if (showGo2Changed || isPixelScaleChanged_alertsBoard)
                     {
-                        CabinetLightVisible(showGo2);
+                        SetGo2(showGo2);
                     }
 
                     if (progressChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        SetGauge(progress);
+                        SetProgress(progress);
                     }
 
                     if (directionChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        SetLimitOrientation(direction);
+                        SetDirection(direction);
                     }
 
                     if (valueTextChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        StatusColorSet(valueText);
+                        SetValueText(valueText);
                     }
 
                     if (valueText2Changed || isPixelScaleChanged_alertsBoard)
                     {
-                        SetRegimeText(valueText2);
+                        SetValueText2(valueText2);
                     }
 
                     if (messageChanged)
                     {
-                        SetAlertText(message);
+                        SetMessage(message);
                     }
 
                     if (counterChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        SetLabel(counter, counterFlag);
+                        SetCounter(counter, counterFlag);
                     }
 
                     if (signalChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        SetAlertPicture(signal);
+                        SetSignal(signal);
                     }
 
                     if (levelChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        SetLimitSpeed(level);
+                        SetLevel(level);
                     }
 
                     if (level2Changed || isPixelScaleChanged_alertsBoard)
                     {
-                        SetLimitSpeedLimit(level2);
+                        SetLevel2(level2);
                     }
 
                     if (flagChanged)
@@ -811,12 +811,12 @@ namespace CalviVex
 
                     if (rangeChanged || isPixelScaleChanged_alertsBoard)
                     {
-                        SetTraction(rangeLow, rangeHigh);
+                        SetRange(rangeLow, rangeHigh);
                     }
 
                     if (level3Changed || isPixelScaleChanged_alertsBoard)
                     {
-                        SetOpen(level3);
+                        SetLevel3(level3);
                     }
 
                     if ((tempGo && !go) || (tempGo2 && !go2))
@@ -873,7 +873,7 @@ namespace CalviVex
                         {
                             if (!displayPixelHashCode)
                             {
-                                SetSpeedCurveChart(stringTime4, Color.White, stringTime5);
+                                PrintLine(stringTime4, Color.White, stringTime5);
                                 referenceToClientLabelText = stringTime4;
                                 referenceToClientLabelText2 = stringTime5;
                             }
@@ -883,7 +883,7 @@ namespace CalviVex
 
                     if (timerStarted)
                     {
-                        BCPUpdateLimit();
+                        UpdateSignalTime();
                     }
 
                     if (tempMainSignal != mainSignal || tempMainValue != mainValue)

@@ -144,9 +144,9 @@ namespace CalviVex
 		private bool showTimer;
 		private string messageBuffer;
 		private bool isClosing;
-		private double cs;
-		private double ct;
-		private int cr;
+		private double stop;
+		private double target;
+		private int orientation;
 		private bool isLoadingSettings;
 		private bool isM1Enabled;
 		private int retryCount;

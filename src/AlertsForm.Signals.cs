@@ -48,44 +48,44 @@ namespace CalviVex
                         return;
                     }
 
-                    TimeSpan ts = DateTime.Now - ooConnTime;
-                    bool isNearApiEventA = ts.TotalSeconds < 300;
-                    var st = QKConnect.GetConnectionState();
-                    var tempState = st;
+                    TimeSpan ts = DateTime.Now - lastReadyTime;
+                    bool isRecentlyReady = ts.TotalSeconds < 300;
+                    var connectionState = QKConnect.GetConnectionState();
+                    var currentConnectionState = connectionState;
 
-                    if (st != QKConnect.EQKConnectionState.Connected && isNearApiEventA)
+                    if (connectionState != QKConnect.EQKConnectionState.Connected && isRecentlyReady)
                     { 
-                        st = qKConnectionState;
+                        connectionState = qKConnectionState;
                     }
 
-                    if (st != dxConnectionState)
+                    if (connectionState != lastConnectionState)
                     {
-                        dxConnectionState = st;
+                        lastConnectionState = connectionState;
                     }
 
                     bool isNewSock = sock <= 0;
 
                     if (isNewSock)
                     {
-                        tickFormat = GetGMT(Convert.ToDecimal(tickSize));
+                        tickFormat = GetTickFormat(Convert.ToDecimal(tickSize));
                         sock = QKConnect.Create(qtsChanName, 0, false, QKConnect.EQKTimeZoneType.Local, String.Concat(), 0, true);
                         lastSockCreateDateTime = DateTime.Now;
                     }
 
-                    var tempChannelState = QKConnect.GetChannelState(sock, 0);
-                    var rt = tempChannelState;
-                    if (rt != QKConnect.EQKChannelState.Ready && isNearApiEventA)
+                    var currentChannelState = QKConnect.GetChannelState(sock, 0);
+                    var channelState = currentChannelState;
+                    if (channelState != QKConnect.EQKChannelState.Ready && isRecentlyReady)
                     {
-                        rt = qKChannelState;
+                        channelState = qKChannelState;
                     }
 
                     bool isAlertsTabEnabled = mainForm.IsTabEnabledInSettings(AlertTabIndex);
 
-                    bool isBackendEnabled = st == QKConnect.EQKConnectionState.Connected;
+                    bool isBackendEnabled = connectionState == QKConnect.EQKConnectionState.Connected;
 
-                    bool isEnabled = isBackendEnabled && rt != QKConnect.EQKChannelState.Disabled && isAlertsTabEnabled;
+                    bool isEnabled = isBackendEnabled && channelState != QKConnect.EQKChannelState.Disabled && isAlertsTabEnabled;
 
-                    bool isReady = isEnabled && rt == QKConnect.EQKChannelState.Ready;
+                    bool isReady = isEnabled && channelState == QKConnect.EQKChannelState.Ready;
 
                     if (!isReady)
                     {
@@ -93,9 +93,9 @@ namespace CalviVex
                         bool isOldSock = ts2.TotalMinutes >= 5d;
                         if (isOldSock)
                         { 
-                            if (rt == QKConnect.EQKChannelState.Pending)
+                            if (channelState == QKConnect.EQKChannelState.Pending)
                             {
-                                rt = QKConnect.EQKChannelState.NotAvailable;
+                                channelState = QKConnect.EQKChannelState.NotAvailable;
                                 isEnabled = false;
                             }
                         }                        
@@ -103,9 +103,9 @@ namespace CalviVex
 
                     listenToAlerts = isAlertsTabEnabled && isEnabled;
 
-                    if (listenToAlerts != lastBackendStateA || isReady != lastBackendStateB)
+                    if (listenToAlerts != wasListening || isReady != wasReady)
                     {
-                        if (listenToAlerts != lastBackendStateA)
+                        if (listenToAlerts != wasListening)
                         {
                             mainForm.NotifyTabState(AlertTabIndex, listenToAlerts);
                         }
@@ -125,18 +125,18 @@ namespace CalviVex
                         else if (isReady)
                         {
                             PrintLine(String.Concat(""), Color.White, String.Concat(String.Empty));
-                            chartTickInterval = 0;
+                            lastSignalIndex = 0;
                         }
 
-                        lastBackendStateA = listenToAlerts;
-                        lastBackendStateB = isReady;
+                        wasListening = listenToAlerts;
+                        wasReady = isReady;
                     }
 
                     if (isNewSock)
                     {
                         DateTime startTime = TimeZoneInfo.ConvertTimeBySystemTimeZoneId(DateTime.Today, String.Concat());
                         TimeSpan diffDateTime = startTime - DateTime.Now;
-                        bigGridHorizInterval = Math.Round(diffDateTime.TotalHours * 2) / 2;
+                        timeZoneOffsetHours = Math.Round(diffDateTime.TotalHours * 2) / 2;
 
                         QKConnect.FindSignalAsOfTimeOASpec(sock, 0, 0, -1, startTime.Date.AddDays(-1).ToOADate(), 0);
                         QKConnect.FindSignalAsOfTimeOASpec(sock, 0, 0, -1, 0, 0);
@@ -152,21 +152,21 @@ namespace CalviVex
                         return;
                     }
 
-                    if (rt != dxChannelState)
+                    if (channelState != lastChannelState)
                     {
-                        dxChannelState = rt;
+                        lastChannelState = channelState;
                     }
 
-                    if (dxChannelState != QKConnect.EQKChannelState.Ready)
+                    if (lastChannelState != QKConnect.EQKChannelState.Ready)
                     {
                         return;
                     }
 
-                    if (tempState == QKConnect.EQKConnectionState.Connected && tempChannelState == QKConnect.EQKChannelState.Ready)
+                    if (currentConnectionState == QKConnect.EQKConnectionState.Connected && currentChannelState == QKConnect.EQKChannelState.Ready)
                     {
-                        ooConnTime = DateTime.Now;
-                        qKConnectionState = st;
-                        qKChannelState = rt;
+                        lastReadyTime = DateTime.Now;
+                        qKConnectionState = connectionState;
+                        qKChannelState = channelState;
                     }
 
                     int tempMainSignal = mainSignal;
@@ -187,7 +187,7 @@ namespace CalviVex
 
                     QKConnect.FindSignalAsOfTimeOASpec(sock, 0, 0, -1, 0, 0);
 
-                    int index = QKConnect.FindSignalAsOfTimeOASpec(sock, 0, chartTickInterval, 1, 0, 0);
+                    int index = QKConnect.FindSignalAsOfTimeOASpec(sock, 0, lastSignalIndex, 1, 0, 0);
 
                     var tempMainMessage = String.Concat();
                     var tempMainColor = Color.White;
@@ -219,7 +219,7 @@ namespace CalviVex
                     bool levelChanged = false;
                     double level2 = 0d;
                     bool level2Changed = false;
-                    var tempPixelHashCode = displayPixelHashCode;
+                    var wasBoardBlank = isBoardBlank;
                     var tempFlag2State = isM1Enabled;
                     bool rangeChanged = false;
                     double rangeLow = 0d;
@@ -264,9 +264,9 @@ namespace CalviVex
                                         tempMainValue = price;
                                         tempMainMessage = String.Concat(String.Empty, tempMainValue.ToString(tickFormat));
                                         tempMainColor = Color.FromArgb(153, 255, 204);
-                                        displayPixelHashCode = false;
+                                        isBoardBlank = false;
                                         lastSignalTime = signalTime;
-                                        referenceToClientTime = DateTime.MinValue;
+                                        countdownEndTime = DateTime.MinValue;
                                     }
                                     else if (side == String.Empty)
                                     {
@@ -274,9 +274,9 @@ namespace CalviVex
                                         tempMainValue = price;
                                         tempMainMessage = String.Concat(String.Empty, tempMainValue.ToString(tickFormat));
                                         tempMainColor = Color.FromArgb(255, 204, 204);
-                                        displayPixelHashCode = false;
+                                        isBoardBlank = false;
                                         lastSignalTime = signalTime;
-                                        referenceToClientTime = DateTime.MinValue;
+                                        countdownEndTime = DateTime.MinValue;
                                     }
                                     else if (side == String.Empty || side == String.Empty)
                                     {
@@ -284,7 +284,7 @@ namespace CalviVex
                                         tempMainValue = 0d;
                                         tempMainMessage = String.Empty;
                                         tempMainColor = Color.White;
-                                        displayPixelHashCode = side != String.Empty;
+                                        isBoardBlank = side != String.Empty;
                                         lastSignalTime = DateTime.MinValue;
                                         if (showTimer)
                                         {
@@ -307,9 +307,9 @@ namespace CalviVex
                                             direction = 0;
                                             directionChanged = true;
                                             cachedDirection = direction;
-                                            referenceToClientLabelText = String.Empty;
-                                            referenceToClientTime = DateTime.MinValue;
-                                            referenceToClientLabelText2 = String.Empty;
+                                            shownStatusText = String.Empty;
+                                            countdownEndTime = DateTime.MinValue;
+                                            shownCountdownText = String.Empty;
                                         }
                                     }
                                 }
@@ -402,9 +402,9 @@ namespace CalviVex
                                         tempMainValue = 0d;
                                         tempMainMessage = String.Empty;
                                         tempMainColor = Color.White;
-                                        displayPixelHashCode = false;
+                                        isBoardBlank = false;
                                         lastSignalTime = DateTime.MinValue;
-                                        referenceToClientTime = DateTime.MinValue;
+                                        countdownEndTime = DateTime.MinValue;
 
                                         double secondValue = QKConnect.GetSignalDataAsDouble(sock, 0, index, 5, 0d);
                                         if (secondValue > 0d)
@@ -443,7 +443,7 @@ namespace CalviVex
                                         DateTime startedAt = parsedTime > DateTime.MinValue ? parsedTime.ToLocalTime() : signalTime;
                                         int seconds = QKConnect.GetSignalDataAsInt(sock, 0, index, 9, 0);
                                         DateTime baseTime = dataExchangeNow ? startedAt : DateTime.Now;
-                                        referenceToClientTime = baseTime.AddSeconds((double)seconds);
+                                        countdownEndTime = baseTime.AddSeconds(seconds);
                                         playTimerSound = true;
                                         lastSignalTime = signalTime;
                                         timerStarted = true;
@@ -584,8 +584,8 @@ namespace CalviVex
                             }
                         }
 
-                        chartTickInterval = index;
-                        index = QKConnect.FindSignalAsOfTimeOASpec(sock, 0, chartTickInterval, 1, 0, 0);
+                        lastSignalIndex = index;
+                        index = QKConnect.FindSignalAsOfTimeOASpec(sock, 0, lastSignalIndex, 1, 0, 0);
                     }
 
                     if (isClosing)
@@ -604,8 +604,8 @@ namespace CalviVex
                         dataExchangeNow = false;
                     }
 
-                    var isPixelScaleChanged_alertsBoard = (displayPixelHashCode != tempPixelHashCode);
-                    if (displayPixelHashCode)
+                    var isBoardBlankChanged = (isBoardBlank != wasBoardBlank);
+                    if (isBoardBlank)
                     {
                         if (showGoChanged)
                         {
@@ -671,7 +671,7 @@ namespace CalviVex
 
                         cachedValueA = tempValueA;
                     }
-                    else if (isPixelScaleChanged_alertsBoard)
+                    else if (isBoardBlankChanged)
                     {
                         if (!showGoChanged)
                         {
@@ -739,37 +739,37 @@ namespace CalviVex
 
                     }
 
-                    if (!tempMainMessage.Equals(String.Empty) || isPixelScaleChanged_alertsBoard)
+                    if (!tempMainMessage.Equals(String.Empty) || isBoardBlankChanged)
                     {
                         PrintLine(tempMainMessage, tempMainColor, String.Concat());
                     }
 
-                    if (showGoChanged || isPixelScaleChanged_alertsBoard)
+                    if (showGoChanged || isBoardBlankChanged)
                     {
                         SetGo(showGo);
                     }
 
-                    if (showGo2Changed || isPixelScaleChanged_alertsBoard)
+                    if (showGo2Changed || isBoardBlankChanged)
                     {
                         SetGo2(showGo2);
                     }
 
-                    if (progressChanged || isPixelScaleChanged_alertsBoard)
+                    if (progressChanged || isBoardBlankChanged)
                     {
                         SetProgress(progress);
                     }
 
-                    if (directionChanged || isPixelScaleChanged_alertsBoard)
+                    if (directionChanged || isBoardBlankChanged)
                     {
                         SetDirection(direction);
                     }
 
-                    if (valueTextChanged || isPixelScaleChanged_alertsBoard)
+                    if (valueTextChanged || isBoardBlankChanged)
                     {
                         SetValueText(valueText);
                     }
 
-                    if (valueText2Changed || isPixelScaleChanged_alertsBoard)
+                    if (valueText2Changed || isBoardBlankChanged)
                     {
                         SetValueText2(valueText2);
                     }
@@ -779,22 +779,22 @@ namespace CalviVex
                         SetMessage(message);
                     }
 
-                    if (counterChanged || isPixelScaleChanged_alertsBoard)
+                    if (counterChanged || isBoardBlankChanged)
                     {
                         SetCounter(counter, counterFlag);
                     }
 
-                    if (signalChanged || isPixelScaleChanged_alertsBoard)
+                    if (signalChanged || isBoardBlankChanged)
                     {
                         SetSignal(signal);
                     }
 
-                    if (levelChanged || isPixelScaleChanged_alertsBoard)
+                    if (levelChanged || isBoardBlankChanged)
                     {
                         SetLevel(level);
                     }
 
-                    if (level2Changed || isPixelScaleChanged_alertsBoard)
+                    if (level2Changed || isBoardBlankChanged)
                     {
                         SetLevel2(level2);
                     }
@@ -809,12 +809,12 @@ namespace CalviVex
                         ApplyM1State(flag2);
                     }
 
-                    if (rangeChanged || isPixelScaleChanged_alertsBoard)
+                    if (rangeChanged || isBoardBlankChanged)
                     {
                         SetRange(rangeLow, rangeHigh);
                     }
 
-                    if (level3Changed || isPixelScaleChanged_alertsBoard)
+                    if (level3Changed || isBoardBlankChanged)
                     {
                         SetLevel3(level3);
                     }
@@ -847,35 +847,35 @@ namespace CalviVex
 
                     if (showTimer)
                     {
-                        String stringTime4 = String.Concat();
-                        String stringTime5 = String.Concat();
-                        if (referenceToClientTime > DateTime.MinValue)
+                        String statusText = String.Concat();
+                        String countdownText = String.Concat();
+                        if (countdownEndTime > DateTime.MinValue)
                         {
-                            TimeSpan timeSpan4 = referenceToClientTime - DateTime.Now;
+                            TimeSpan timeLeft = countdownEndTime - DateTime.Now;
                             
-                            var totalSecondsTimeDiff = (int)Math.Round(timeSpan4.TotalSeconds);
+                            var totalSecondsTimeDiff = (int)Math.Round(timeLeft.TotalSeconds);
 
                             if (totalSecondsTimeDiff >= 0)
                             {
-                                var integerDivision = totalSecondsTimeDiff / 60;
-                                var remainder = totalSecondsTimeDiff - integerDivision * 60;
-                                stringTime4 = String.Concat();
-                                stringTime5 = String.Concat(integerDivision.ToString(String.Concat("PÙ")), String.Concat("Z"), remainder.ToString(String.Concat("PÙ")));
+                                var minutes = totalSecondsTimeDiff / 60;
+                                var seconds = totalSecondsTimeDiff - minutes * 60;
+                                statusText = String.Concat();
+                                countdownText = String.Concat(minutes.ToString(String.Concat("PÙ")), String.Concat("Z"), seconds.ToString(String.Concat("PÙ")));
                             }
                             else
                             {
-                                stringTime4 = String.Concat();
-                                stringTime5 = String.Concat();
+                                statusText = String.Concat();
+                                countdownText = String.Concat();
                             }
                         }
                         
-                        if (stringTime4 != referenceToClientLabelText || !stringTime5.Equals(referenceToClientLabelText2))
+                        if (statusText != shownStatusText || !countdownText.Equals(shownCountdownText))
                         {
-                            if (!displayPixelHashCode)
+                            if (!isBoardBlank)
                             {
-                                PrintLine(stringTime4, Color.White, stringTime5);
-                                referenceToClientLabelText = stringTime4;
-                                referenceToClientLabelText2 = stringTime5;
+                                PrintLine(statusText, Color.White, countdownText);
+                                shownStatusText = statusText;
+                                shownCountdownText = countdownText;
                             }
                             
                         }
@@ -893,18 +893,17 @@ namespace CalviVex
                             if (tempMainSignal > 0)
                             {
                                 var tempText = String.Concat();
-                                var tempBool = true;
                                 var textValue = tempMainValue;
 
                                 synth.SpeakAsyncCancelAll();
 
-                                if (!tempText.Equals(String.Empty) && tempBool)
+                                if (!tempText.Equals(String.Empty))
                                 {
-                                    PromptBuilder pb3 = new PromptBuilder(new CultureInfo(String.Concat()));
+                                    PromptBuilder prompt = new PromptBuilder(new CultureInfo(String.Concat()));
 
                                     if (!tempText.Equals(String.Empty))
                                     {
-                                        pb3.AppendText(tempText);
+                                        prompt.AppendText(tempText);
                                     }
 
                                     if (textValue > 0)
@@ -922,54 +921,51 @@ namespace CalviVex
                                             tcString = tcString.Remove(tcString.IndexOf(String.Concat("N")), 1);
                                         }
 
-                                        string tempValue4 = String.Concat();
+                                        string spokenValue = String.Concat();
                                         while (!tcString.Equals(String.Empty))
                                         {
                                             if (tcString.Length > 2)
                                             {
-                                                if (!tempValue4.Equals(String.Empty))
+                                                if (!spokenValue.Equals(String.Empty))
                                                 {
-                                                    tempValue4 = String.Concat("@", tempValue4);
+                                                    spokenValue = String.Concat("@", spokenValue);
                                                 }
-                                                tempValue4 = String.Concat(tcString.Substring(tcString.Length - 2, 2), tempValue4);
+                                                spokenValue = String.Concat(tcString.Substring(tcString.Length - 2, 2), spokenValue);
                                                 tcString = tcString.Substring(0, tcString.Length - 2);
                                             }
                                             else
                                             {
-                                                if (!tempValue4.Equals(String.Empty))
+                                                if (!spokenValue.Equals(String.Empty))
                                                 {
-                                                    tempValue4 = String.Concat("@", tempValue4);
+                                                    spokenValue = String.Concat("@", spokenValue);
                                                 }
-                                                tempValue4 = String.Concat(tcString, tempValue4);
+                                                spokenValue = String.Concat(tcString, spokenValue);
                                                 tcString = String.Empty;
                                             }
                                         }
 
-                                        tcString = tempValue4.Trim();
+                                        tcString = spokenValue.Trim();
 
-                                        var otherString = tcString;
-
-                                        pb3.AppendTextWithHint(otherString, SayAs.NumberCardinal);
+                                        prompt.AppendTextWithHint(tcString, SayAs.NumberCardinal);
                                     }
 
-                                    synth.SpeakAsync(pb3);
+                                    synth.SpeakAsync(prompt);
                                 }
                             }
                             else if (tempMainSignal < 0)
                             {
                                 var tempText = String.Concat();
-                                var tempBool = true;
                                 var textValue = tempMainValue;
 
                                 synth.SpeakAsyncCancelAll();
 
-                                if (!tempText.Equals(String.Empty) && tempBool)
+                                if (!tempText.Equals(String.Empty))
                                 {
-                                    PromptBuilder pb4 = new PromptBuilder(new CultureInfo(String.Concat()));
+                                    PromptBuilder prompt = new PromptBuilder(new CultureInfo(String.Concat()));
 
                                     if (!tempText.Equals(String.Empty))
                                     {
-                                        pb4.AppendText(tempText);
+                                        prompt.AppendText(tempText);
                                     }
 
                                     if (textValue > 0)
@@ -987,37 +983,35 @@ namespace CalviVex
                                             tcString = tcString.Remove(tcString.IndexOf(String.Concat("N")), 1);
                                         }
 
-                                        string tempValue5 = String.Concat();
+                                        string spokenValue = String.Concat();
                                         while (!tcString.Equals(String.Empty))
                                         {
                                             if (tcString.Length > 2)
                                             {
-                                                if (!tempValue5.Equals(String.Empty))
+                                                if (!spokenValue.Equals(String.Empty))
                                                 {
-                                                    tempValue5 = String.Concat("@", tempValue5);
+                                                    spokenValue = String.Concat("@", spokenValue);
                                                 }
-                                                tempValue5 = String.Concat(tcString.Substring(tcString.Length - 2, 2), tempValue5);
+                                                spokenValue = String.Concat(tcString.Substring(tcString.Length - 2, 2), spokenValue);
                                                 tcString = tcString.Substring(0, tcString.Length - 2);
                                             }
                                             else
                                             {
-                                                if (!tempValue5.Equals(String.Empty))
+                                                if (!spokenValue.Equals(String.Empty))
                                                 {
-                                                    tempValue5 = String.Concat("@", tempValue5);
+                                                    spokenValue = String.Concat("@", spokenValue);
                                                 }
-                                                tempValue5 = String.Concat(tcString, tempValue5);
+                                                spokenValue = String.Concat(tcString, spokenValue);
                                                 tcString = String.Empty;
                                             }
                                         }
 
-                                        tcString = tempValue5.Trim();
+                                        tcString = spokenValue.Trim();
 
-                                        var otherString = tcString;
-
-                                        pb4.AppendTextWithHint(otherString, SayAs.NumberCardinal);
+                                        prompt.AppendTextWithHint(tcString, SayAs.NumberCardinal);
                                     }
 
-                                    synth.SpeakAsync(pb4);
+                                    synth.SpeakAsync(prompt);
 
                                 }
                             }
@@ -1084,10 +1078,10 @@ namespace CalviVex
                             synth.SpeakAsyncCancelAll();
                             var tempText = String.Concat();
                             var textValue = tempValueA;
-                            PromptBuilder pb3 = new PromptBuilder(new CultureInfo(String.Concat()));
+                            PromptBuilder prompt = new PromptBuilder(new CultureInfo(String.Concat()));
                             if (!tempText.Equals(String.Empty))
                             {
-                                pb3.AppendText(tempText);
+                                prompt.AppendText(tempText);
                             }
 
                             if (textValue > 0)
@@ -1105,37 +1099,35 @@ namespace CalviVex
                                     tcString = tcString.Remove(tcString.IndexOf(String.Concat("N")), 1);
                                 }
 
-                                string tempValue6 = String.Concat();
+                                string spokenValue = String.Concat();
                                 while (!tcString.Equals(String.Empty))
                                 {
                                     if (tcString.Length > 2)
                                     {
-                                        if (!tempValue6.Equals(String.Empty))
+                                        if (!spokenValue.Equals(String.Empty))
                                         {
-                                            tempValue6 = String.Concat("@", tempValue6);
+                                            spokenValue = String.Concat("@", spokenValue);
                                         }
-                                        tempValue6 = String.Concat(tcString.Substring(tcString.Length - 2, 2), tempValue6);
+                                        spokenValue = String.Concat(tcString.Substring(tcString.Length - 2, 2), spokenValue);
                                         tcString = tcString.Substring(0, tcString.Length - 2);
                                     }
                                     else
                                     {
-                                        if (!tempValue6.Equals(String.Empty))
+                                        if (!spokenValue.Equals(String.Empty))
                                         {
-                                            tempValue6 = String.Concat("@", tempValue6);
+                                            spokenValue = String.Concat("@", spokenValue);
                                         }
-                                        tempValue6 = String.Concat(tcString, tempValue6);
+                                        spokenValue = String.Concat(tcString, spokenValue);
                                         tcString = String.Empty;
                                     }
                                 }
 
-                                tcString = tempValue6.Trim();
+                                tcString = spokenValue.Trim();
 
-                                var otherString = tcString;
-
-                                pb3.AppendTextWithHint(otherString, SayAs.NumberCardinal);
+                                prompt.AppendTextWithHint(tcString, SayAs.NumberCardinal);
                             }
 
-                            synth.SpeakAsync(pb3);
+                            synth.SpeakAsync(prompt);
                         }
 
                         cachedValueA = tempValueA;

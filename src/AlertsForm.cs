@@ -30,9 +30,9 @@ namespace CalviVex
 		private int previousPerformBarChartWritesDayOfMonth;
 		private QKConnect.EQKConnectionState qKConnectionState;
 		private QKConnect.EQKChannelState qKChannelState;
-		private DateTime ooConnTime;
-		private QKConnect.EQKConnectionState dxConnectionState;
-		private QKConnect.EQKChannelState dxChannelState;
+		private DateTime lastReadyTime;
+		private QKConnect.EQKConnectionState lastConnectionState;
+		private QKConnect.EQKChannelState lastChannelState;
 		private double previousBid;
 		private double previousAsk;
 		private DateTime oPredictionToUnlockFibDrawTime;
@@ -111,10 +111,10 @@ namespace CalviVex
 		private int sock;
 		private DateTime lastSockCreateDateTime;
 		private bool listenToAlerts;
-		private bool lastBackendStateA;
-		private bool lastBackendStateB;
-		private int chartTickInterval;
-		private double bigGridHorizInterval;
+		private bool wasListening;
+		private bool wasReady;
+		private int lastSignalIndex;
+		private double timeZoneOffsetHours;
 		private int mainSignal;
 		private double mainValue;
 		private double mainValue2;
@@ -136,11 +136,11 @@ namespace CalviVex
 		private double cachedRangeLow;
 		private double cachedRangeHigh;
 		private double cachedLevel3;
-		private bool displayPixelHashCode;
+		private bool isBoardBlank;
 		private DateTime lastSignalTime;
-		private DateTime referenceToClientTime;
-		private string referenceToClientLabelText;
-		private string referenceToClientLabelText2;
+		private DateTime countdownEndTime;
+		private string shownStatusText;
+		private string shownCountdownText;
 		private bool showTimer;
 		private string messageBuffer;
 		private bool isClosing;
@@ -213,7 +213,7 @@ namespace CalviVex
 		public AlertsForm(MainForm MainForm, int AlertTabIndex, string TabName, string RootName, string ChanName, double TickSize, int TestChannel)
 		{
 			this.streamLock = new object();
-			this.ooConnTime = DateTime.MinValue;
+			this.lastReadyTime = DateTime.MinValue;
 			this.tickSize = 0.25;
 			this.oPredictionToUnlockFibDrawTime = DateTime.MinValue;
 			this.previousLastIRQuote = "";
@@ -277,7 +277,7 @@ namespace CalviVex
 		}
 
 		// The number format of prices: as many decimals as the tick size has.
-		private string GetGMT(decimal TickSize)
+		private string GetTickFormat(decimal TickSize)
 		{
 			return "F" + ((decimal.GetBits(TickSize)[3] >> 16) & 0xFF);
 		}

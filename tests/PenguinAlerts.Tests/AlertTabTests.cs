@@ -38,7 +38,7 @@ namespace PenguinAlerts.Tests
                 File.Delete("qkfeed.txt");
                 Desk.Wait(500);
                 Assert.True(tab.Visible);
-                Desk.SetField(tab, "ooConnTime", DateTime.Now.AddMinutes(-6));
+                Desk.SetField(tab, "lastReadyTime", DateTime.Now.AddMinutes(-6));
                 Assert.True(Desk.Pump(() => !tab.Visible && status.Text == "Not connected"));
                 Assert.True(buttons.Visible);
                 Assert.Equal("Xmas 2008 Blue", Desk.Field<DefaultLookAndFeel>(main, "defaultLookAndFeel").LookAndFeel.SkinName);
@@ -230,9 +230,9 @@ namespace PenguinAlerts.Tests
         {
             using (var tab = new AlertsForm())
             {
-                Assert.Equal("F2", Desk.Call(tab, "GetGMT", 0.25m));
-                Assert.Equal("F5", Desk.Call(tab, "GetGMT", Convert.ToDecimal(0.00005)));
-                Assert.Equal("F0", Desk.Call(tab, "GetGMT", Convert.ToDecimal(1.00)));
+                Assert.Equal("F2", Desk.Call(tab, "GetTickFormat", 0.25m));
+                Assert.Equal("F5", Desk.Call(tab, "GetTickFormat", Convert.ToDecimal(0.00005)));
+                Assert.Equal("F0", Desk.Call(tab, "GetTickFormat", Convert.ToDecimal(1.00)));
             }
         }
 

@@ -39,7 +39,7 @@ namespace CalviVex
             checkbox_YMM.Checked = sm.SetYMM;
             checkbox_CLS.Checked = sm.SetCLS;
             checkbox_6ES.Checked = sm.Set6ES;
-            SaveBtn();
+            UpdateSaveButton();
         }
 
         public void SaveFromForm()
@@ -57,17 +57,17 @@ namespace CalviVex
             sm.SetYMM = checkbox_YMM.Checked;
             sm.SetCLS = checkbox_CLS.Checked;
             sm.Set6ES = checkbox_6ES.Checked;
-            SaveBtn();
+            UpdateSaveButton();
         }
 
         private void textEditP_EditValueChanged(object sender, EventArgs e)
         {
-            SaveBtn();
+            UpdateSaveButton();
         }
 
         private void textEditU_EditValueChanged(object sender, EventArgs e)
         {
-            SaveBtn();
+            UpdateSaveButton();
         }
 
         private void SettingsForm_FormClosing(object sender, FormClosingEventArgs e)
@@ -116,9 +116,9 @@ namespace CalviVex
             return false;
         }
 
-        private void SaveBtn()
+        private void UpdateSaveButton()
         {
-            Boolean stat = false;
+            Boolean changed = false;
 
             // if in basic it is preset
             if (ValidateForm() == false)
@@ -131,81 +131,81 @@ namespace CalviVex
 
             // first check if saved state
             if (sm.SetESM != checkbox_ESM.Checked)
-                stat = true;
+                changed = true;
             if (sm.SetESS != checkbox_ESS.Checked)
-                stat = true;
+                changed = true;
             if (sm.SetNQM != checkbox_NQM.Checked)
-                stat = true;
+                changed = true;
             if (sm.SetNQS != checkbox_NQS.Checked)
-                stat = true;
+                changed = true;
             if (sm.SetRTYM != checkbox_RTYM.Checked)
-                stat = true;
+                changed = true;
             if (sm.SetRTYS != checkbox_RTYS.Checked)
-                stat = true;
+                changed = true;
             if (sm.SetCLS != checkbox_CLS.Checked)
-                stat = true;
+                changed = true;
             if (sm.Set6ES != checkbox_6ES.Checked)
-                stat = true;
+                changed = true;
             if (sm.SetYMM != checkbox_YMM.Checked)
-                stat = true;
+                changed = true;
             if (sm.SetYMS != checkbox_YMS.Checked)
-                stat = true;
+                changed = true;
             if (sm.Username != textEditU.Text.Trim().ToUpper())
-                stat = true;
+                changed = true;
             if (sm.Password != textEditP.Text.Trim().ToUpper())
-                stat = true;
+                changed = true;
             simpleButton2.Enabled = true;
-            simpleButton1.Enabled = stat;
+            simpleButton1.Enabled = changed;
         }
 
         private void checkBox_exchange_med_CheckedChanged(object sender, EventArgs e)
         {
-            SaveBtn();
+            UpdateSaveButton();
         }
 
         private void checkBox_ESS_CheckedChanged(object sender, EventArgs e)
         {
-            SaveBtn();
+            UpdateSaveButton();
         }
 
         private void checkBox_quote_med_CheckedChanged(object sender, EventArgs e)
         {
-            SaveBtn();
+            UpdateSaveButton();
         }
 
         private void checkBox_quote_short_CheckedChanged(object sender, EventArgs e)
         {
-            SaveBtn();
+            UpdateSaveButton();
         }
 
         private void checkBox_run_med_CheckedChanged(object sender, EventArgs e)
         {
-            SaveBtn();
+            UpdateSaveButton();
         }
 
         private void checkBox_run_short_CheckedChanged(object sender, EventArgs e)
         {
-            SaveBtn();
+            UpdateSaveButton();
         }
 
         private void checkBox_cash_CheckedChanged(object sender, EventArgs e)
         {
-            SaveBtn();
+            UpdateSaveButton();
         }
 
         private void checkBox_6E_CheckedChanged(object sender, EventArgs e)
         {
-            SaveBtn();
+            UpdateSaveButton();
         }
 
         private void checkBox_yearly_CheckedChanged(object sender, EventArgs e)
         {
-            SaveBtn();
+            UpdateSaveButton();
         }
 
         private void checkBox_yearly_short_CheckedChanged(object sender, EventArgs e)
         {
-            SaveBtn();
+            UpdateSaveButton();
         }
     }
 }

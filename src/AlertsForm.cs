@@ -362,7 +362,7 @@ namespace CalviVex
         this.synth.Volume = 100;
         this.synth.SelectVoiceByHints(VoiceGender.Female, VoiceAge.Adult);
 
-        string fileToLoad = fileDir + "/" + this.tabName + ".xml";
+        string fileToLoad = fileDir + "/" + this.tabName + fileExt;
 
         Settings retSettings = Settings.DeSerialize(fileToLoad);
         if (retSettings != null)

@@ -38,7 +38,7 @@ namespace CalviVex
             "Alerts  ", "Alerts  ", "Alerts  ", "Alerts  ","-Ø"
         };
 
-        string[] mTabNotes =
+        string[] mChannelNames =
         {
             "", "", "", "", "", "", "", "", "", "", "", "",""
         };
@@ -120,11 +120,11 @@ namespace CalviVex
             // Set the Interval to 1 ms.
             mAlertsTimer.Interval                = 1;
             mAlertsTimer.AutoReset               = false;
-            mAlertsTimer.Elapsed               += new ElapsedEventHandler(OnAlertsTimerTimerElaped);
+            mAlertsTimer.Elapsed               += new ElapsedEventHandler(OnAlertsTimerElapsed);
             mAlertsTimer.Enabled                 = true;
         }
 
-        private void                                  OnAlertsTimerTimerElaped(Object source, ElapsedEventArgs args)
+        private void                                  OnAlertsTimerElapsed(Object source, ElapsedEventArgs args)
         {
             if (this.InvokeRequired)
             {
@@ -212,7 +212,7 @@ namespace CalviVex
 
                 for (int i = 0; i < mNames.Length; i++)
                 {
-                    AlertsForm lAlertsForm = new AlertsForm(this, i, mNames[i], mHeaders[i], mTabNotes[i],
+                    AlertsForm lAlertsForm = new AlertsForm(this, i, mNames[i], mHeaders[i], mChannelNames[i],
                         mDigitsPrecision[i], mExpIndex);
                     lAlertsForm.MdiParent        = this;
                     lAlertsForm.Visible          = false;
@@ -573,7 +573,7 @@ namespace CalviVex
             }
         }
 
-        void OnNotificationImageViewClick(object sender, EventArgs e)
+        void OnHelpButtonClick(object sender, EventArgs e)
         {
             HelpClick();
         }
@@ -647,7 +647,7 @@ namespace CalviVex
             this.mHelpButton.Size = new System.Drawing.Size(72, 22);
             this.mHelpButton.TabIndex = 4;
             this.mHelpButton.Text = "Help";
-            this.mHelpButton.Click += new System.EventHandler(this.OnNotificationImageViewClick);
+            this.mHelpButton.Click += new System.EventHandler(this.OnHelpButtonClick);
             // 
             // labelLoading
             // 

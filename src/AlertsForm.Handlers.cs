@@ -8,7 +8,7 @@ using System.Timers;
 namespace CalviVex
 {
     /// <summary>
-    /// This is the main form of the PE Alerts application.
+    /// One alert tab of the PE Alerts application's main form.
     /// </summary>
     public partial class AlertsForm : Form
     {

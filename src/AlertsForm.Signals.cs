@@ -15,7 +15,7 @@ namespace CalviVex
 {
     public partial class AlertsForm : Form
     {
-        void tm_Tick(object source, System.Timers.ElapsedEventArgs args)
+        void OnTimerTick(object source, System.Timers.ElapsedEventArgs args)
         {
             if (!oTimer.Enabled)
             {

@@ -321,7 +321,7 @@ namespace CalviVex
         this.oTimer.Interval = 100;
 
         // Hook up the Elapsed event for the timer.
-        this.oTimer.Elapsed += this.tm_Tick;
+        this.oTimer.Elapsed += this.OnTimerTick;
         this.oTimer.AutoReset = true;
         // Start the timer
         this.oTimer.Enabled = true;
